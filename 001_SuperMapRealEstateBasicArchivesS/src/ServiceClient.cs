@@ -1,0 +1,718 @@
+namespace SuperMap.RealEstate.BasicArchives.Storage.References
+{
+    using System.Data;
+    using System.Collections.Generic;
+    using SuperMap.RealEstate.BasicArchives.Storage.Model;
+    using SuperMap.RealEstate.ServiceModel;
+    using SuperMap.RealEstate.ServiceModel.Logging;
+    using SuperMap.RealEstate.Data;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {
+        
+        public ServiceClient() {
+        }
+        
+        public ServiceClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public ServiceClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public ServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public ServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        #region IService 成员
+
+        public void UpdateLogTransaction(ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.UpdateLogTransaction(loggingInfo);
+        }
+
+        public DataSet GetLogDataInfo(string LogTransaction_KeyValue, short LogTransaction_Model, short LogTransaction_State)
+        {
+            return base.Channel.GetLogDataInfo(LogTransaction_KeyValue, LogTransaction_Model, LogTransaction_State);
+        }
+
+        public long GetCurrLogTransactionID()
+        {
+            return base.Channel.GetCurrLogTransactionID();
+        }
+
+        public void RollBack_LogTransaction(long LogTransaction_ID)
+        {
+            base.Channel.RollBack_LogTransaction(LogTransaction_ID);
+        }
+
+        public void RollBack_LogAction(long LogAction_ID)
+        {
+            base.Channel.RollBack_LogAction(LogAction_ID);
+        }
+
+        public void RollBack_LogRowDetail(long LogRowDetail_ID)
+        {
+            base.Channel.RollBack_LogRowDetail(LogRowDetail_ID);
+        }
+
+        public void InitServiceLoggingInfo()
+        {
+            base.Channel.InitServiceLoggingInfo();
+        }
+
+        public void BeginTransaction()
+        {
+            base.Channel.BeginTransaction();
+        }
+
+        public void CommitTransaction()
+        {
+            base.Channel.CommitTransaction();
+        }
+
+        public void RollbackTransaction()
+        {
+            base.Channel.RollbackTransaction();
+        }
+
+        public int ExecuteNonQuery(string sqlString, Dictionary<string, object> parameters)
+        {
+            return base.Channel.ExecuteNonQuery(sqlString, parameters);
+        }
+
+        public int ExecuteNonQuery1(string sqlString, Dictionary<string, object> parameters, System.Data.CommandType commandtype)
+        {
+            return base.Channel.ExecuteNonQuery1(sqlString, parameters, commandtype);
+        }
+
+        public Dictionary<string, object> ExecuteProcedure(string sqlString, Dictionary<string, DataParameterKey> parameters)
+        {
+            return base.Channel.ExecuteProcedure(sqlString, parameters);
+        }
+
+        public DataSet ExecuteDataSet(string sqlString, Dictionary<string, object> parameters, int startRecord, int maxRecords)
+        {
+            return base.Channel.ExecuteDataSet(sqlString, parameters, startRecord, maxRecords);
+        }
+
+        public void ReleaseSession()
+        {
+            base.Channel.ReleaseSession();
+        }
+
+        public RTPROMOTION RTPROMOTION_Insert(RTPROMOTION rTPROMOTION, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.RTPROMOTION_Insert(rTPROMOTION, loggingInfo);
+        }
+
+        public bool RTPROMOTION_Update(RTPROMOTION rTPROMOTION, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.RTPROMOTION_Update(rTPROMOTION, loggingInfo);
+        }
+
+        public void RTPROMOTION_Delete(int rTPROMOTION_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.RTPROMOTION_Delete(rTPROMOTION_ID, loggingInfo);
+        }
+
+        public RTPROMOTION RTPROMOTION_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.RTPROMOTION_Search(parameters, loggingInfo);
+        }
+
+        public SALESTOREPROINST SALESTOREPROINST_Insert(SALESTOREPROINST sALESTOREPROINST, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.SALESTOREPROINST_Insert(sALESTOREPROINST, loggingInfo);
+        }
+
+        public bool SALESTOREPROINST_Update(SALESTOREPROINST sALESTOREPROINST, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.SALESTOREPROINST_Update(sALESTOREPROINST, loggingInfo);
+        }
+
+        public void SALESTOREPROINST_Delete(int sALESTOREPROINST_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.SALESTOREPROINST_Delete(sALESTOREPROINST_ID, loggingInfo);
+        }
+
+        public SALESTOREPROINST SALESTOREPROINST_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.SALESTOREPROINST_Search(parameters, loggingInfo);
+        }
+
+        public STOCKLOG STOCKLOG_Insert(STOCKLOG sTOCKLOG, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.STOCKLOG_Insert(sTOCKLOG, loggingInfo);
+        }
+
+        public bool STOCKLOG_Update(STOCKLOG sTOCKLOG, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.STOCKLOG_Update(sTOCKLOG, loggingInfo);
+        }
+
+        public void STOCKLOG_Delete(int sTOCKLOG_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.STOCKLOG_Delete(sTOCKLOG_ID, loggingInfo);
+        }
+
+        public STOCKLOG STOCKLOG_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.STOCKLOG_Search(parameters, loggingInfo);
+        }
+
+        public SUPPLIER SUPPLIER_Insert(SUPPLIER sUPPLIER, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.SUPPLIER_Insert(sUPPLIER, loggingInfo);
+        }
+
+        public bool SUPPLIER_Update(SUPPLIER sUPPLIER, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.SUPPLIER_Update(sUPPLIER, loggingInfo);
+        }
+
+        public void SUPPLIER_Delete(int sUPPLIER_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.SUPPLIER_Delete(sUPPLIER_ID, loggingInfo);
+        }
+
+        public SUPPLIER SUPPLIER_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.SUPPLIER_Search(parameters, loggingInfo);
+        }
+
+        public MERCHANTS MERCHANTS_Insert(MERCHANTS mERCHANTS, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.MERCHANTS_Insert(mERCHANTS, loggingInfo);
+        }
+
+        public bool MERCHANTS_Update(MERCHANTS mERCHANTS, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.MERCHANTS_Update(mERCHANTS, loggingInfo);
+        }
+
+        public void MERCHANTS_Delete(int mERCHANTS_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.MERCHANTS_Delete(mERCHANTS_ID, loggingInfo);
+        }
+
+        public MERCHANTS MERCHANTS_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.MERCHANTS_Search(parameters, loggingInfo);
+        }
+
+        public MODIFYFROMSTORAGE MODIFYFROMSTORAGE_Insert(MODIFYFROMSTORAGE mODIFYFROMSTORAGE, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.MODIFYFROMSTORAGE_Insert(mODIFYFROMSTORAGE, loggingInfo);
+        }
+
+        public bool MODIFYFROMSTORAGE_Update(MODIFYFROMSTORAGE mODIFYFROMSTORAGE, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.MODIFYFROMSTORAGE_Update(mODIFYFROMSTORAGE, loggingInfo);
+        }
+
+        public void MODIFYFROMSTORAGE_Delete(int mODIFYFROMSTORAGE_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.MODIFYFROMSTORAGE_Delete(mODIFYFROMSTORAGE_ID, loggingInfo);
+        }
+
+        public MODIFYFROMSTORAGE MODIFYFROMSTORAGE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.MODIFYFROMSTORAGE_Search(parameters, loggingInfo);
+        }
+
+        public SERVERPART SERVERPART_Insert(SERVERPART sERVERPART, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.SERVERPART_Insert(sERVERPART, loggingInfo);
+        }
+
+        public bool SERVERPART_Update(SERVERPART sERVERPART, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.SERVERPART_Update(sERVERPART, loggingInfo);
+        }
+
+        public void SERVERPART_Delete(int sERVERPART_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.SERVERPART_Delete(sERVERPART_ID, loggingInfo);
+        }
+
+        public SERVERPART SERVERPART_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.SERVERPART_Search(parameters, loggingInfo);
+        }
+
+        public SERVERPARTSHOP SERVERPARTSHOP_Insert(SERVERPARTSHOP sERVERPARTSHOP, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.SERVERPARTSHOP_Insert(sERVERPARTSHOP, loggingInfo);
+        }
+
+        public bool SERVERPARTSHOP_Update(SERVERPARTSHOP sERVERPARTSHOP, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.SERVERPARTSHOP_Update(sERVERPARTSHOP, loggingInfo);
+        }
+
+        public void SERVERPARTSHOP_Delete(int sERVERPARTSHOP_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.SERVERPARTSHOP_Delete(sERVERPARTSHOP_ID, loggingInfo);
+        }
+
+        public SERVERPARTSHOP SERVERPARTSHOP_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.SERVERPARTSHOP_Search(parameters, loggingInfo);
+        }
+
+        public SERVERPARTTYPE SERVERPARTTYPE_Insert(SERVERPARTTYPE sERVERPARTTYPE, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.SERVERPARTTYPE_Insert(sERVERPARTTYPE, loggingInfo);
+        }
+
+        public bool SERVERPARTTYPE_Update(SERVERPARTTYPE sERVERPARTTYPE, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.SERVERPARTTYPE_Update(sERVERPARTTYPE, loggingInfo);
+        }
+
+        public void SERVERPARTTYPE_Delete(int sERVERPARTTYPE_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.SERVERPARTTYPE_Delete(sERVERPARTTYPE_ID, loggingInfo);
+        }
+
+        public SERVERPARTTYPE SERVERPARTTYPE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.SERVERPARTTYPE_Search(parameters, loggingInfo);
+        }
+
+        public bool Data_ExecuteNonQuery(string Sql)
+        {
+            return base.Channel.Data_ExecuteNonQuery(Sql);
+        }
+
+        public APPROVED APPROVED_Insert(APPROVED aPPROVED, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.APPROVED_Insert(aPPROVED, loggingInfo);
+        }
+
+        public bool APPROVED_Update(APPROVED aPPROVED, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.APPROVED_Update(aPPROVED, loggingInfo);
+        }
+
+        public void APPROVED_Delete(int aPPROVED_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.APPROVED_Delete(aPPROVED_ID, loggingInfo);
+        }
+
+        public APPROVED APPROVED_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.APPROVED_Search(parameters, loggingInfo);
+        }
+
+        public AUTOTYPE AUTOTYPE_Insert(AUTOTYPE aUTOTYPE, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.AUTOTYPE_Insert(aUTOTYPE, loggingInfo);
+        }
+
+        public bool AUTOTYPE_Update(AUTOTYPE aUTOTYPE, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.AUTOTYPE_Update(aUTOTYPE, loggingInfo);
+        }
+
+        public void AUTOTYPE_Delete(int aUTOTYPE_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.AUTOTYPE_Delete(aUTOTYPE_ID, loggingInfo);
+        }
+
+        public AUTOTYPE AUTOTYPE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.AUTOTYPE_Search(parameters, loggingInfo);
+        }
+
+        public BACKCOMMODITY BACKCOMMODITY_Insert(BACKCOMMODITY bACKCOMMODITY, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.BACKCOMMODITY_Insert(bACKCOMMODITY, loggingInfo);
+        }
+
+        public bool BACKCOMMODITY_Update(BACKCOMMODITY bACKCOMMODITY, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.BACKCOMMODITY_Update(bACKCOMMODITY, loggingInfo);
+        }
+
+        public void BACKCOMMODITY_Delete(int bACKCOMMODITY_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.BACKCOMMODITY_Delete(bACKCOMMODITY_ID, loggingInfo);
+        }
+
+        public BACKCOMMODITY BACKCOMMODITY_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.BACKCOMMODITY_Search(parameters, loggingInfo);
+        }
+
+        public CASHWORKER CASHWORKER_Insert(CASHWORKER cASHWORKER, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.CASHWORKER_Insert(cASHWORKER, loggingInfo);
+        }
+
+        public bool CASHWORKER_Update(CASHWORKER cASHWORKER, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.CASHWORKER_Update(cASHWORKER, loggingInfo);
+        }
+
+        public void CASHWORKER_Delete(int cASHWORKER_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.CASHWORKER_Delete(cASHWORKER_ID, loggingInfo);
+        }
+
+        public CASHWORKER CASHWORKER_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.CASHWORKER_Search(parameters, loggingInfo);
+        }
+
+        public CHECKCOMMODITY CHECKCOMMODITY_Insert(CHECKCOMMODITY cHECKCOMMODITY, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.CHECKCOMMODITY_Insert(cHECKCOMMODITY, loggingInfo);
+        }
+
+        public bool CHECKCOMMODITY_Update(CHECKCOMMODITY cHECKCOMMODITY, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.CHECKCOMMODITY_Update(cHECKCOMMODITY, loggingInfo);
+        }
+
+        public void CHECKCOMMODITY_Delete(int cHECKCOMMODITY_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.CHECKCOMMODITY_Delete(cHECKCOMMODITY_ID, loggingInfo);
+        }
+
+        public CHECKCOMMODITY CHECKCOMMODITY_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.CHECKCOMMODITY_Search(parameters, loggingInfo);
+        }
+
+        public CHECKCOMMODITYDETAIL CHECKCOMMODITYDETAIL_Insert(CHECKCOMMODITYDETAIL cHECKCOMMODITYDETAIL, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.CHECKCOMMODITYDETAIL_Insert(cHECKCOMMODITYDETAIL, loggingInfo);
+        }
+
+        public bool CHECKCOMMODITYDETAIL_Update(CHECKCOMMODITYDETAIL cHECKCOMMODITYDETAIL, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.CHECKCOMMODITYDETAIL_Update(cHECKCOMMODITYDETAIL, loggingInfo);
+        }
+
+        public void CHECKCOMMODITYDETAIL_Delete(int cHECKCOMMODITYDETAIL_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.CHECKCOMMODITYDETAIL_Delete(cHECKCOMMODITYDETAIL_ID, loggingInfo);
+        }
+
+        public CHECKCOMMODITYDETAIL CHECKCOMMODITYDETAIL_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.CHECKCOMMODITYDETAIL_Search(parameters, loggingInfo);
+        }
+
+        public COMMODITY COMMODITY_Insert(COMMODITY cOMMODITY, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.COMMODITY_Insert(cOMMODITY, loggingInfo);
+        }
+
+        public bool COMMODITY_Update(COMMODITY cOMMODITY, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.COMMODITY_Update(cOMMODITY, loggingInfo);
+        }
+
+        public void COMMODITY_Delete(int cOMMODITY_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.COMMODITY_Delete(cOMMODITY_ID, loggingInfo);
+        }
+
+        public COMMODITY COMMODITY_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.COMMODITY_Search(parameters, loggingInfo);
+        }
+
+        public COMMODITYTYPE COMMODITYTYPE_Insert(COMMODITYTYPE cOMMODITYTYPE, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.COMMODITYTYPE_Insert(cOMMODITYTYPE, loggingInfo);
+        }
+
+        public bool COMMODITYTYPE_Update(COMMODITYTYPE cOMMODITYTYPE, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.COMMODITYTYPE_Update(cOMMODITYTYPE, loggingInfo);
+        }
+
+        public void COMMODITYTYPE_Delete(int cOMMODITYTYPE_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.COMMODITYTYPE_Delete(cOMMODITYTYPE_ID, loggingInfo);
+        }
+
+        public COMMODITYTYPE COMMODITYTYPE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.COMMODITYTYPE_Search(parameters, loggingInfo);
+        }
+
+        public DELIVERDETAILSERVERPART DELIVERDETAILSERVERPART_Insert(DELIVERDETAILSERVERPART dELIVERDETAILSERVERPART, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.DELIVERDETAILSERVERPART_Insert(dELIVERDETAILSERVERPART, loggingInfo);
+        }
+
+        public bool DELIVERDETAILSERVERPART_Update(DELIVERDETAILSERVERPART dELIVERDETAILSERVERPART, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.DELIVERDETAILSERVERPART_Update(dELIVERDETAILSERVERPART, loggingInfo);
+        }
+
+        public void DELIVERDETAILSERVERPART_Delete(int dELIVERDETAILSERVERPART_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.DELIVERDETAILSERVERPART_Delete(dELIVERDETAILSERVERPART_ID, loggingInfo);
+        }
+
+        public DELIVERDETAILSERVERPART DELIVERDETAILSERVERPART_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.DELIVERDETAILSERVERPART_Search(parameters, loggingInfo);
+        }
+
+        public DELIVERSERVERPART DELIVERSERVERPART_Insert(DELIVERSERVERPART dELIVERSERVERPART, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.DELIVERSERVERPART_Insert(dELIVERSERVERPART, loggingInfo);
+        }
+
+        public bool DELIVERSERVERPART_Update(DELIVERSERVERPART dELIVERSERVERPART, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.DELIVERSERVERPART_Update(dELIVERSERVERPART, loggingInfo);
+        }
+
+        public void DELIVERSERVERPART_Delete(int dELIVERSERVERPART_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.DELIVERSERVERPART_Delete(dELIVERSERVERPART_ID, loggingInfo);
+        }
+
+        public DELIVERSERVERPART DELIVERSERVERPART_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.DELIVERSERVERPART_Search(parameters, loggingInfo);
+        }
+
+        public HIGHWAYPROINST HIGHWAYPROINST_Insert(HIGHWAYPROINST hIGHWAYPROINST, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.HIGHWAYPROINST_Insert(hIGHWAYPROINST, loggingInfo);
+        }
+
+        public bool HIGHWAYPROINST_Update(HIGHWAYPROINST hIGHWAYPROINST, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.HIGHWAYPROINST_Update(hIGHWAYPROINST, loggingInfo);
+        }
+
+        public void HIGHWAYPROINST_Delete(int hIGHWAYPROINST_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.HIGHWAYPROINST_Delete(hIGHWAYPROINST_ID, loggingInfo);
+        }
+
+        public HIGHWAYPROINST HIGHWAYPROINST_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.HIGHWAYPROINST_Search(parameters, loggingInfo);
+        }
+
+        public MACHINEMANAGE MACHINEMANAGE_Insert(MACHINEMANAGE mACHINEMANAGE, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.MACHINEMANAGE_Insert(mACHINEMANAGE, loggingInfo);
+        }
+
+        public bool MACHINEMANAGE_Update(MACHINEMANAGE mACHINEMANAGE, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.MACHINEMANAGE_Update(mACHINEMANAGE, loggingInfo);
+        }
+
+        public void MACHINEMANAGE_Delete(int mACHINEMANAGE_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.MACHINEMANAGE_Delete(mACHINEMANAGE_ID, loggingInfo);
+        }
+
+        public MACHINEMANAGE MACHINEMANAGE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.MACHINEMANAGE_Search(parameters, loggingInfo);
+        }
+
+        public PREPARECOMMODITY PREPARECOMMODITY_Insert(PREPARECOMMODITY pREPARECOMMODITY, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.PREPARECOMMODITY_Insert(pREPARECOMMODITY, loggingInfo);
+        }
+
+        public bool PREPARECOMMODITY_Update(PREPARECOMMODITY pREPARECOMMODITY, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.PREPARECOMMODITY_Update(pREPARECOMMODITY, loggingInfo);
+        }
+
+        public void PREPARECOMMODITY_Delete(int pREPARECOMMODITY_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.PREPARECOMMODITY_Delete(pREPARECOMMODITY_ID, loggingInfo);
+        }
+
+        public PREPARECOMMODITY PREPARECOMMODITY_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.PREPARECOMMODITY_Search(parameters, loggingInfo);
+        }
+
+        public PROMOTION PROMOTION_Insert(PROMOTION pROMOTION, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.PROMOTION_Insert(pROMOTION, loggingInfo);
+        }
+
+        public bool PROMOTION_Update(PROMOTION pROMOTION, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.PROMOTION_Update(pROMOTION, loggingInfo);
+        }
+
+        public void PROMOTION_Delete(int pROMOTION_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.PROMOTION_Delete(pROMOTION_ID, loggingInfo);
+        }
+
+        public PROMOTION PROMOTION_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.PROMOTION_Search(parameters, loggingInfo);
+        }
+
+        public PURCHASE PURCHASE_Insert(PURCHASE pURCHASE, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.PURCHASE_Insert(pURCHASE, loggingInfo);
+        }
+
+        public bool PURCHASE_Update(PURCHASE pURCHASE, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.PURCHASE_Update(pURCHASE, loggingInfo);
+        }
+
+        public void PURCHASE_Delete(int pURCHASE_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.PURCHASE_Delete(pURCHASE_ID, loggingInfo);
+        }
+
+        public PURCHASE PURCHASE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.PURCHASE_Search(parameters, loggingInfo);
+        }
+
+        public PURCHASEDETAIL PURCHASEDETAIL_Insert(PURCHASEDETAIL pURCHASEDETAIL, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.PURCHASEDETAIL_Insert(pURCHASEDETAIL, loggingInfo);
+        }
+
+        public bool PURCHASEDETAIL_Update(PURCHASEDETAIL pURCHASEDETAIL, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.PURCHASEDETAIL_Update(pURCHASEDETAIL, loggingInfo);
+        }
+
+        public void PURCHASEDETAIL_Delete(int pURCHASEDETAIL_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.PURCHASEDETAIL_Delete(pURCHASEDETAIL_ID, loggingInfo);
+        }
+
+        public PURCHASEDETAIL PURCHASEDETAIL_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.PURCHASEDETAIL_Search(parameters, loggingInfo);
+        }
+
+        public RECEIVECOMMODITY RECEIVECOMMODITY_Insert(RECEIVECOMMODITY rECEIVECOMMODITY, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.RECEIVECOMMODITY_Insert(rECEIVECOMMODITY, loggingInfo);
+        }
+
+        public bool RECEIVECOMMODITY_Update(RECEIVECOMMODITY rECEIVECOMMODITY, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.RECEIVECOMMODITY_Update(rECEIVECOMMODITY, loggingInfo);
+        }
+
+        public void RECEIVECOMMODITY_Delete(int rECEIVECOMMODITY_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.RECEIVECOMMODITY_Delete(rECEIVECOMMODITY_ID, loggingInfo);
+        }
+
+        public RECEIVECOMMODITY RECEIVECOMMODITY_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.RECEIVECOMMODITY_Search(parameters, loggingInfo);
+        }
+
+        public RECEIVEDETAILSERVERPART RECEIVEDETAILSERVERPART_Insert(RECEIVEDETAILSERVERPART rECEIVEDETAILSERVERPART, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.RECEIVEDETAILSERVERPART_Insert(rECEIVEDETAILSERVERPART, loggingInfo);
+        }
+
+        public bool RECEIVEDETAILSERVERPART_Update(RECEIVEDETAILSERVERPART rECEIVEDETAILSERVERPART, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.RECEIVEDETAILSERVERPART_Update(rECEIVEDETAILSERVERPART, loggingInfo);
+        }
+
+        public void RECEIVEDETAILSERVERPART_Delete(int rECEIVEDETAILSERVERPART_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.RECEIVEDETAILSERVERPART_Delete(rECEIVEDETAILSERVERPART_ID, loggingInfo);
+        }
+
+        public RECEIVEDETAILSERVERPART RECEIVEDETAILSERVERPART_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.RECEIVEDETAILSERVERPART_Search(parameters, loggingInfo);
+        }
+
+        public RECEIVESERVERPART RECEIVESERVERPART_Insert(RECEIVESERVERPART rECEIVESERVERPART, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.RECEIVESERVERPART_Insert(rECEIVESERVERPART, loggingInfo);
+        }
+
+        public bool RECEIVESERVERPART_Update(RECEIVESERVERPART rECEIVESERVERPART, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.RECEIVESERVERPART_Update(rECEIVESERVERPART, loggingInfo);
+        }
+
+        public void RECEIVESERVERPART_Delete(int rECEIVESERVERPART_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.RECEIVESERVERPART_Delete(rECEIVESERVERPART_ID, loggingInfo);
+        }
+
+        public RECEIVESERVERPART RECEIVESERVERPART_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.RECEIVESERVERPART_Search(parameters, loggingInfo);
+        }
+
+        public REGISTERCOMPACT REGISTERCOMPACT_Insert(REGISTERCOMPACT rEGISTERCOMPACT, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.REGISTERCOMPACT_Insert(rEGISTERCOMPACT, loggingInfo);
+        }
+
+        public bool REGISTERCOMPACT_Update(REGISTERCOMPACT rEGISTERCOMPACT, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.REGISTERCOMPACT_Update(rEGISTERCOMPACT, loggingInfo);
+        }
+
+        public void REGISTERCOMPACT_Delete(int rEGISTERCOMPACT_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.REGISTERCOMPACT_Delete(rEGISTERCOMPACT_ID, loggingInfo);
+        }
+
+        public REGISTERCOMPACT REGISTERCOMPACT_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.REGISTERCOMPACT_Search(parameters, loggingInfo);
+        }
+
+        public RTAUTOTYPE RTAUTOTYPE_Insert(RTAUTOTYPE rTAUTOTYPE, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.RTAUTOTYPE_Insert(rTAUTOTYPE, loggingInfo);
+        }
+
+        public bool RTAUTOTYPE_Update(RTAUTOTYPE rTAUTOTYPE, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.RTAUTOTYPE_Update(rTAUTOTYPE, loggingInfo);
+        }
+
+        public void RTAUTOTYPE_Delete(int rTAUTOTYPE_ID, ServiceLoggingInfo loggingInfo)
+        {
+            base.Channel.RTAUTOTYPE_Delete(rTAUTOTYPE_ID, loggingInfo);
+        }
+
+        public RTAUTOTYPE RTAUTOTYPE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        {
+            return base.Channel.RTAUTOTYPE_Search(parameters, loggingInfo);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,73 @@
+using System.Collections.Generic;
+using System.Linq;
+using SuperMap.RealEstate.ServiceModel;
+namespace SuperMap.RealEstate.BasicArchives.Storage.Business
+{
+    ///<summary>
+    ///CHECKCOMMODITY 商品盘点(CHECKCOMMODITY) 
+    ///</summary>
+    public class CHECKCOMMODITY : BasicArchives.Storage.References.CHECKCOMMODITY
+	{
+		///<summary>
+		///constructor
+		///</summary>
+		public CHECKCOMMODITY() { }
+		
+		///<summary>
+		///constructor,outer is the caller business model
+		///</summary>
+		///<param name="outer">the caller business model</param>
+		public CHECKCOMMODITY(IBusinessModel outer):base(outer) { }
+
+		///<summary>
+		///constructor
+		///</summary>
+		///<param name="transaction">the transaction object</param>
+		public CHECKCOMMODITY(Transaction transaction):base(transaction) { }
+		
+		///<summary>
+		///constructor
+		///</summary>
+		///<param name="dataRow">the data row object from database</param>
+		public CHECKCOMMODITY(System.Data.DataRow dataRow) :
+            base(dataRow) { }
+		
+		///<summary>
+		///constructor
+		///</summary>
+		///<param name="dataRow">the data row object from database</param>
+		///<param name="outer">the caller business model</param>
+        public CHECKCOMMODITY(System.Data.DataRow dataRow,IBusinessModel outer) :
+            base(dataRow, outer) { }
+		
+		///<summary>
+		///constructor
+		///</summary>
+		///<param name="dataRow">the data row object from database</param>
+		///<param name="transaction">the transaction object</param>
+        public CHECKCOMMODITY(System.Data.DataRow dataRow, Transaction transaction) :
+            base(dataRow, transaction) { }
+		
+		/// <summary>
+        /// 根据表达式Where、参数Parameters从表BASICARCHIVES_STORAGE.T_COMMODITYCHECK中，初始化业务对象列表。
+        /// 这里的“列名”用“字段名”代替。
+        /// </summary>
+        /// <param name="whereSQLString">用“字段名”而不是“列名”。用“字符串”格式。</param>
+        /// <returns>“业务对象列表”对象。本方法不返回null值。数据不符合条件时返回空的业务对象列表。</returns>
+        public List<CHECKCOMMODITY> FillCollection(string whereSQLString,Dictionary<string,object> Parameters=null)
+        {
+            // Each row of the result becomes one CHECKCOMMODITY bound to this object as its outer
+            // model. No matching rows gives an empty list, never null.
+            List<CHECKCOMMODITY> createdObjectsCollection = new List<CHECKCOMMODITY>();
+            System.Data.DataTable dataTable = this.FillDataTable(whereSQLString,Parameters);
+
+            // The list keeps the row order of the filled table.
+            foreach (System.Data.DataRow dataRow in dataTable.Rows)
+            {
+                using (BasicArchives.Storage.Business.CHECKCOMMODITY createdObject = new BasicArchives.Storage.Business.CHECKCOMMODITY(dataRow, this))
+                    createdObjectsCollection.Add(createdObject);
+            }
+            return createdObjectsCollection;
+        }
+	}
+}
