@@ -1,5 +1,3 @@
-using SuperMap.RealEstate.Tool.Element;
-
 namespace SuperMap.RealEstate.BasicArchives.Storage.Interface
 {
     /// <summary>

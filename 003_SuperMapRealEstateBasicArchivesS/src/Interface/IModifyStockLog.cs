@@ -3,6 +3,10 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Interface
     /// <summary>
     /// 库存日志修改属性接口
     /// </summary>
+    /// <remarks>
+    /// One flag per data field, read when building a partial update; the encrypted id has no
+    /// flag of its own.
+    /// </remarks>
     public interface IModifySTOCKLOG
     {
         /// <summary>

@@ -3,6 +3,10 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Interface
     /// <summary>
     /// 供应商修改属性接口
     /// </summary>
+    /// <remarks>
+    /// Flags mark which fields a partial update should write; SUPPLIER_ID_Encrypt has no flag
+    /// and is covered by Modify_SUPPLIER_ID.
+    /// </remarks>
     public interface IModifySUPPLIER
     {
         /// <summary>

@@ -6,6 +6,10 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Interface
     /// ISTOCKLOG 接口
     /// 进销存流水表
     /// </summary>
+    /// <remarks>
+    /// Contract for a stock movement record; every member is nullable, so null means "not set"
+    /// rather than zero.
+    /// </remarks>
     public interface ISTOCKLOG
     {
         /// <summary>
@@ -16,6 +20,10 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Interface
         /// <summary>
         /// String companion to STOCKLOG_ID. The interface does not keep the two consistent.
         /// </summary>
+        /// <remarks>
+        /// Encrypted form of STOCKLOG_ID; implementations keep it and the plain id in step, so
+        /// setting one affects the other.
+        /// </remarks>
         string STOCKLOG_ID_Encrypt { get; set; }
 
         /// <summary>
@@ -56,6 +64,10 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Interface
         /// <summary>
         /// 原始库存
         /// </summary>
+        /// <remarks>
+        /// ORIGIN_STOCK and CURRENT_STOCK are the stock before and after the movement; nothing here
+        /// checks that they differ by OPERATE_COUNT.
+        /// </remarks>
         Nullable<double> ORIGIN_STOCK { set; get; }
 
         /// <summary>

@@ -6,6 +6,10 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Interface
     /// ISUPPLIER 接口
     /// 供应商信息表：供应商信息表
     /// </summary>
+    /// <remarks>
+    /// Contract for supplier master data; SUPPLIER_ID_Encrypt and SUPPLIER_ID are two views of the
+    /// same id.
+    /// </remarks>
     public interface ISUPPLIER
     {
         /// <summary>

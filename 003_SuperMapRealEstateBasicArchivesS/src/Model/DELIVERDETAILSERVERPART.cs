@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.Serialization;
 using SuperMap.RealEstate.BasicArchives.Storage.Interface;
 

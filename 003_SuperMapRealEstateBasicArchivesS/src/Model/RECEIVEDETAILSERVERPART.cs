@@ -1,5 +1,5 @@
 using System;
-using System.RealEstate_Extend;
+using static System.RealEstate_Extend;
 using System.Runtime.Serialization;
 
 namespace SuperMap.RealEstate.BasicArchives.Storage.Model
