@@ -1,7 +1,6 @@
 using System.Data;
 using System.ServiceModel;
 using SuperMap.RealEstate;
-using SuperMap.RealEstate.CodeDom;
 using SuperMap.RealEstate.NetworkDeployed;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.BasicArchives.Storage.Interface;

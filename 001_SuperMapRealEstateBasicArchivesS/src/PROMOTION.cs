@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.ServiceModel;
 using SuperMap.RealEstate;
-using SuperMap.RealEstate.CodeDom;
 using SuperMap.RealEstate.NetworkDeployed;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.BasicArchives.Storage.Interface;

@@ -1,6 +1,5 @@
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.BasicArchives.Storage.Model;
-using SuperMap.RealEstate.BasicArchives.Storage.References.ServerLink;
 using System.Data;
 using SuperMap.RealEstate.BasicArchives.Storage.Interface;
 using SuperMap.RealEstate.NetworkDeployed;

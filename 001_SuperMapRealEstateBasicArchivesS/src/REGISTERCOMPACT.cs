@@ -4,7 +4,6 @@ using SuperMap.RealEstate.BasicArchives.Storage.Interface;
 using SuperMap.RealEstate.NetworkDeployed;
 using System;
 using SuperMap.RealEstate.BasicArchives.Storage.Model;
-using SuperMap.RealEstate.BasicArchives.Storage.References.ServerLink;
 
 namespace SuperMap.RealEstate.BasicArchives.Storage.References
 {

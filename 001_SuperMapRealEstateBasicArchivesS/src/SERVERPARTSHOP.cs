@@ -3,11 +3,8 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
     using System;
     using System.Linq;
 
-    using SuperMap.RealEstate.Core;
 	using SuperMap.RealEstate.ServiceModel;
     using System.Data;
-	using SuperMap.RealEstate.StoragePublic;
-	using SuperMap.RealEstate.StoragePublic.BusinessEntities;
 	using SuperMap.RealEstate.BasicArchives.Storage.Model;
     using SuperMap.RealEstate.BasicArchives.Storage.Interface;
 

@@ -108,12 +108,12 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.ReleaseSession();
         }
 
-        public RTPROMOTION RTPROMOTION_Insert(RTPROMOTION rTPROMOTION, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.RTPROMOTION RTPROMOTION_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.RTPROMOTION rTPROMOTION, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RTPROMOTION_Insert(rTPROMOTION, loggingInfo);
         }
 
-        public bool RTPROMOTION_Update(RTPROMOTION rTPROMOTION, ServiceLoggingInfo loggingInfo)
+        public bool RTPROMOTION_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.RTPROMOTION rTPROMOTION, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RTPROMOTION_Update(rTPROMOTION, loggingInfo);
         }
@@ -123,17 +123,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.RTPROMOTION_Delete(rTPROMOTION_ID, loggingInfo);
         }
 
-        public RTPROMOTION RTPROMOTION_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.RTPROMOTION RTPROMOTION_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RTPROMOTION_Search(parameters, loggingInfo);
         }
 
-        public SALESTOREPROINST SALESTOREPROINST_Insert(SALESTOREPROINST sALESTOREPROINST, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.SALESTOREPROINST SALESTOREPROINST_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.SALESTOREPROINST sALESTOREPROINST, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SALESTOREPROINST_Insert(sALESTOREPROINST, loggingInfo);
         }
 
-        public bool SALESTOREPROINST_Update(SALESTOREPROINST sALESTOREPROINST, ServiceLoggingInfo loggingInfo)
+        public bool SALESTOREPROINST_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.SALESTOREPROINST sALESTOREPROINST, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SALESTOREPROINST_Update(sALESTOREPROINST, loggingInfo);
         }
@@ -143,17 +143,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.SALESTOREPROINST_Delete(sALESTOREPROINST_ID, loggingInfo);
         }
 
-        public SALESTOREPROINST SALESTOREPROINST_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.SALESTOREPROINST SALESTOREPROINST_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SALESTOREPROINST_Search(parameters, loggingInfo);
         }
 
-        public STOCKLOG STOCKLOG_Insert(STOCKLOG sTOCKLOG, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.STOCKLOG STOCKLOG_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.STOCKLOG sTOCKLOG, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.STOCKLOG_Insert(sTOCKLOG, loggingInfo);
         }
 
-        public bool STOCKLOG_Update(STOCKLOG sTOCKLOG, ServiceLoggingInfo loggingInfo)
+        public bool STOCKLOG_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.STOCKLOG sTOCKLOG, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.STOCKLOG_Update(sTOCKLOG, loggingInfo);
         }
@@ -163,17 +163,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.STOCKLOG_Delete(sTOCKLOG_ID, loggingInfo);
         }
 
-        public STOCKLOG STOCKLOG_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.STOCKLOG STOCKLOG_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.STOCKLOG_Search(parameters, loggingInfo);
         }
 
-        public SUPPLIER SUPPLIER_Insert(SUPPLIER sUPPLIER, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.SUPPLIER SUPPLIER_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.SUPPLIER sUPPLIER, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SUPPLIER_Insert(sUPPLIER, loggingInfo);
         }
 
-        public bool SUPPLIER_Update(SUPPLIER sUPPLIER, ServiceLoggingInfo loggingInfo)
+        public bool SUPPLIER_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.SUPPLIER sUPPLIER, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SUPPLIER_Update(sUPPLIER, loggingInfo);
         }
@@ -183,17 +183,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.SUPPLIER_Delete(sUPPLIER_ID, loggingInfo);
         }
 
-        public SUPPLIER SUPPLIER_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.SUPPLIER SUPPLIER_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SUPPLIER_Search(parameters, loggingInfo);
         }
 
-        public MERCHANTS MERCHANTS_Insert(MERCHANTS mERCHANTS, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.MERCHANTS MERCHANTS_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.MERCHANTS mERCHANTS, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.MERCHANTS_Insert(mERCHANTS, loggingInfo);
         }
 
-        public bool MERCHANTS_Update(MERCHANTS mERCHANTS, ServiceLoggingInfo loggingInfo)
+        public bool MERCHANTS_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.MERCHANTS mERCHANTS, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.MERCHANTS_Update(mERCHANTS, loggingInfo);
         }
@@ -203,17 +203,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.MERCHANTS_Delete(mERCHANTS_ID, loggingInfo);
         }
 
-        public MERCHANTS MERCHANTS_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.MERCHANTS MERCHANTS_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.MERCHANTS_Search(parameters, loggingInfo);
         }
 
-        public MODIFYFROMSTORAGE MODIFYFROMSTORAGE_Insert(MODIFYFROMSTORAGE mODIFYFROMSTORAGE, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.MODIFYFROMSTORAGE MODIFYFROMSTORAGE_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.MODIFYFROMSTORAGE mODIFYFROMSTORAGE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.MODIFYFROMSTORAGE_Insert(mODIFYFROMSTORAGE, loggingInfo);
         }
 
-        public bool MODIFYFROMSTORAGE_Update(MODIFYFROMSTORAGE mODIFYFROMSTORAGE, ServiceLoggingInfo loggingInfo)
+        public bool MODIFYFROMSTORAGE_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.MODIFYFROMSTORAGE mODIFYFROMSTORAGE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.MODIFYFROMSTORAGE_Update(mODIFYFROMSTORAGE, loggingInfo);
         }
@@ -223,17 +223,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.MODIFYFROMSTORAGE_Delete(mODIFYFROMSTORAGE_ID, loggingInfo);
         }
 
-        public MODIFYFROMSTORAGE MODIFYFROMSTORAGE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.MODIFYFROMSTORAGE MODIFYFROMSTORAGE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.MODIFYFROMSTORAGE_Search(parameters, loggingInfo);
         }
 
-        public SERVERPART SERVERPART_Insert(SERVERPART sERVERPART, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.SERVERPART SERVERPART_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.SERVERPART sERVERPART, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SERVERPART_Insert(sERVERPART, loggingInfo);
         }
 
-        public bool SERVERPART_Update(SERVERPART sERVERPART, ServiceLoggingInfo loggingInfo)
+        public bool SERVERPART_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.SERVERPART sERVERPART, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SERVERPART_Update(sERVERPART, loggingInfo);
         }
@@ -243,17 +243,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.SERVERPART_Delete(sERVERPART_ID, loggingInfo);
         }
 
-        public SERVERPART SERVERPART_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.SERVERPART SERVERPART_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SERVERPART_Search(parameters, loggingInfo);
         }
 
-        public SERVERPARTSHOP SERVERPARTSHOP_Insert(SERVERPARTSHOP sERVERPARTSHOP, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.SERVERPARTSHOP SERVERPARTSHOP_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.SERVERPARTSHOP sERVERPARTSHOP, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SERVERPARTSHOP_Insert(sERVERPARTSHOP, loggingInfo);
         }
 
-        public bool SERVERPARTSHOP_Update(SERVERPARTSHOP sERVERPARTSHOP, ServiceLoggingInfo loggingInfo)
+        public bool SERVERPARTSHOP_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.SERVERPARTSHOP sERVERPARTSHOP, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SERVERPARTSHOP_Update(sERVERPARTSHOP, loggingInfo);
         }
@@ -263,17 +263,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.SERVERPARTSHOP_Delete(sERVERPARTSHOP_ID, loggingInfo);
         }
 
-        public SERVERPARTSHOP SERVERPARTSHOP_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.SERVERPARTSHOP SERVERPARTSHOP_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SERVERPARTSHOP_Search(parameters, loggingInfo);
         }
 
-        public SERVERPARTTYPE SERVERPARTTYPE_Insert(SERVERPARTTYPE sERVERPARTTYPE, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.SERVERPARTTYPE SERVERPARTTYPE_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.SERVERPARTTYPE sERVERPARTTYPE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SERVERPARTTYPE_Insert(sERVERPARTTYPE, loggingInfo);
         }
 
-        public bool SERVERPARTTYPE_Update(SERVERPARTTYPE sERVERPARTTYPE, ServiceLoggingInfo loggingInfo)
+        public bool SERVERPARTTYPE_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.SERVERPARTTYPE sERVERPARTTYPE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SERVERPARTTYPE_Update(sERVERPARTTYPE, loggingInfo);
         }
@@ -283,7 +283,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.SERVERPARTTYPE_Delete(sERVERPARTTYPE_ID, loggingInfo);
         }
 
-        public SERVERPARTTYPE SERVERPARTTYPE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.SERVERPARTTYPE SERVERPARTTYPE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SERVERPARTTYPE_Search(parameters, loggingInfo);
         }
@@ -293,12 +293,12 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             return base.Channel.Data_ExecuteNonQuery(Sql);
         }
 
-        public APPROVED APPROVED_Insert(APPROVED aPPROVED, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.APPROVED APPROVED_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.APPROVED aPPROVED, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.APPROVED_Insert(aPPROVED, loggingInfo);
         }
 
-        public bool APPROVED_Update(APPROVED aPPROVED, ServiceLoggingInfo loggingInfo)
+        public bool APPROVED_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.APPROVED aPPROVED, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.APPROVED_Update(aPPROVED, loggingInfo);
         }
@@ -308,17 +308,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.APPROVED_Delete(aPPROVED_ID, loggingInfo);
         }
 
-        public APPROVED APPROVED_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.APPROVED APPROVED_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.APPROVED_Search(parameters, loggingInfo);
         }
 
-        public AUTOTYPE AUTOTYPE_Insert(AUTOTYPE aUTOTYPE, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.AUTOTYPE AUTOTYPE_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.AUTOTYPE aUTOTYPE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.AUTOTYPE_Insert(aUTOTYPE, loggingInfo);
         }
 
-        public bool AUTOTYPE_Update(AUTOTYPE aUTOTYPE, ServiceLoggingInfo loggingInfo)
+        public bool AUTOTYPE_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.AUTOTYPE aUTOTYPE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.AUTOTYPE_Update(aUTOTYPE, loggingInfo);
         }
@@ -328,17 +328,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.AUTOTYPE_Delete(aUTOTYPE_ID, loggingInfo);
         }
 
-        public AUTOTYPE AUTOTYPE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.AUTOTYPE AUTOTYPE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.AUTOTYPE_Search(parameters, loggingInfo);
         }
 
-        public BACKCOMMODITY BACKCOMMODITY_Insert(BACKCOMMODITY bACKCOMMODITY, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.BACKCOMMODITY BACKCOMMODITY_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.BACKCOMMODITY bACKCOMMODITY, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.BACKCOMMODITY_Insert(bACKCOMMODITY, loggingInfo);
         }
 
-        public bool BACKCOMMODITY_Update(BACKCOMMODITY bACKCOMMODITY, ServiceLoggingInfo loggingInfo)
+        public bool BACKCOMMODITY_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.BACKCOMMODITY bACKCOMMODITY, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.BACKCOMMODITY_Update(bACKCOMMODITY, loggingInfo);
         }
@@ -348,17 +348,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.BACKCOMMODITY_Delete(bACKCOMMODITY_ID, loggingInfo);
         }
 
-        public BACKCOMMODITY BACKCOMMODITY_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.BACKCOMMODITY BACKCOMMODITY_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.BACKCOMMODITY_Search(parameters, loggingInfo);
         }
 
-        public CASHWORKER CASHWORKER_Insert(CASHWORKER cASHWORKER, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.CASHWORKER CASHWORKER_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.CASHWORKER cASHWORKER, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.CASHWORKER_Insert(cASHWORKER, loggingInfo);
         }
 
-        public bool CASHWORKER_Update(CASHWORKER cASHWORKER, ServiceLoggingInfo loggingInfo)
+        public bool CASHWORKER_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.CASHWORKER cASHWORKER, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.CASHWORKER_Update(cASHWORKER, loggingInfo);
         }
@@ -368,17 +368,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.CASHWORKER_Delete(cASHWORKER_ID, loggingInfo);
         }
 
-        public CASHWORKER CASHWORKER_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.CASHWORKER CASHWORKER_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.CASHWORKER_Search(parameters, loggingInfo);
         }
 
-        public CHECKCOMMODITY CHECKCOMMODITY_Insert(CHECKCOMMODITY cHECKCOMMODITY, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.CHECKCOMMODITY CHECKCOMMODITY_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.CHECKCOMMODITY cHECKCOMMODITY, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.CHECKCOMMODITY_Insert(cHECKCOMMODITY, loggingInfo);
         }
 
-        public bool CHECKCOMMODITY_Update(CHECKCOMMODITY cHECKCOMMODITY, ServiceLoggingInfo loggingInfo)
+        public bool CHECKCOMMODITY_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.CHECKCOMMODITY cHECKCOMMODITY, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.CHECKCOMMODITY_Update(cHECKCOMMODITY, loggingInfo);
         }
@@ -388,17 +388,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.CHECKCOMMODITY_Delete(cHECKCOMMODITY_ID, loggingInfo);
         }
 
-        public CHECKCOMMODITY CHECKCOMMODITY_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.CHECKCOMMODITY CHECKCOMMODITY_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.CHECKCOMMODITY_Search(parameters, loggingInfo);
         }
 
-        public CHECKCOMMODITYDETAIL CHECKCOMMODITYDETAIL_Insert(CHECKCOMMODITYDETAIL cHECKCOMMODITYDETAIL, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.CHECKCOMMODITYDETAIL CHECKCOMMODITYDETAIL_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.CHECKCOMMODITYDETAIL cHECKCOMMODITYDETAIL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.CHECKCOMMODITYDETAIL_Insert(cHECKCOMMODITYDETAIL, loggingInfo);
         }
 
-        public bool CHECKCOMMODITYDETAIL_Update(CHECKCOMMODITYDETAIL cHECKCOMMODITYDETAIL, ServiceLoggingInfo loggingInfo)
+        public bool CHECKCOMMODITYDETAIL_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.CHECKCOMMODITYDETAIL cHECKCOMMODITYDETAIL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.CHECKCOMMODITYDETAIL_Update(cHECKCOMMODITYDETAIL, loggingInfo);
         }
@@ -408,17 +408,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.CHECKCOMMODITYDETAIL_Delete(cHECKCOMMODITYDETAIL_ID, loggingInfo);
         }
 
-        public CHECKCOMMODITYDETAIL CHECKCOMMODITYDETAIL_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.CHECKCOMMODITYDETAIL CHECKCOMMODITYDETAIL_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.CHECKCOMMODITYDETAIL_Search(parameters, loggingInfo);
         }
 
-        public COMMODITY COMMODITY_Insert(COMMODITY cOMMODITY, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.COMMODITY COMMODITY_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.COMMODITY cOMMODITY, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.COMMODITY_Insert(cOMMODITY, loggingInfo);
         }
 
-        public bool COMMODITY_Update(COMMODITY cOMMODITY, ServiceLoggingInfo loggingInfo)
+        public bool COMMODITY_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.COMMODITY cOMMODITY, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.COMMODITY_Update(cOMMODITY, loggingInfo);
         }
@@ -428,17 +428,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.COMMODITY_Delete(cOMMODITY_ID, loggingInfo);
         }
 
-        public COMMODITY COMMODITY_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.COMMODITY COMMODITY_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.COMMODITY_Search(parameters, loggingInfo);
         }
 
-        public COMMODITYTYPE COMMODITYTYPE_Insert(COMMODITYTYPE cOMMODITYTYPE, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.COMMODITYTYPE COMMODITYTYPE_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.COMMODITYTYPE cOMMODITYTYPE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.COMMODITYTYPE_Insert(cOMMODITYTYPE, loggingInfo);
         }
 
-        public bool COMMODITYTYPE_Update(COMMODITYTYPE cOMMODITYTYPE, ServiceLoggingInfo loggingInfo)
+        public bool COMMODITYTYPE_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.COMMODITYTYPE cOMMODITYTYPE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.COMMODITYTYPE_Update(cOMMODITYTYPE, loggingInfo);
         }
@@ -448,17 +448,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.COMMODITYTYPE_Delete(cOMMODITYTYPE_ID, loggingInfo);
         }
 
-        public COMMODITYTYPE COMMODITYTYPE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.COMMODITYTYPE COMMODITYTYPE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.COMMODITYTYPE_Search(parameters, loggingInfo);
         }
 
-        public DELIVERDETAILSERVERPART DELIVERDETAILSERVERPART_Insert(DELIVERDETAILSERVERPART dELIVERDETAILSERVERPART, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.DELIVERDETAILSERVERPART DELIVERDETAILSERVERPART_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.DELIVERDETAILSERVERPART dELIVERDETAILSERVERPART, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.DELIVERDETAILSERVERPART_Insert(dELIVERDETAILSERVERPART, loggingInfo);
         }
 
-        public bool DELIVERDETAILSERVERPART_Update(DELIVERDETAILSERVERPART dELIVERDETAILSERVERPART, ServiceLoggingInfo loggingInfo)
+        public bool DELIVERDETAILSERVERPART_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.DELIVERDETAILSERVERPART dELIVERDETAILSERVERPART, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.DELIVERDETAILSERVERPART_Update(dELIVERDETAILSERVERPART, loggingInfo);
         }
@@ -468,17 +468,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.DELIVERDETAILSERVERPART_Delete(dELIVERDETAILSERVERPART_ID, loggingInfo);
         }
 
-        public DELIVERDETAILSERVERPART DELIVERDETAILSERVERPART_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.DELIVERDETAILSERVERPART DELIVERDETAILSERVERPART_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.DELIVERDETAILSERVERPART_Search(parameters, loggingInfo);
         }
 
-        public DELIVERSERVERPART DELIVERSERVERPART_Insert(DELIVERSERVERPART dELIVERSERVERPART, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.DELIVERSERVERPART DELIVERSERVERPART_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.DELIVERSERVERPART dELIVERSERVERPART, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.DELIVERSERVERPART_Insert(dELIVERSERVERPART, loggingInfo);
         }
 
-        public bool DELIVERSERVERPART_Update(DELIVERSERVERPART dELIVERSERVERPART, ServiceLoggingInfo loggingInfo)
+        public bool DELIVERSERVERPART_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.DELIVERSERVERPART dELIVERSERVERPART, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.DELIVERSERVERPART_Update(dELIVERSERVERPART, loggingInfo);
         }
@@ -488,17 +488,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.DELIVERSERVERPART_Delete(dELIVERSERVERPART_ID, loggingInfo);
         }
 
-        public DELIVERSERVERPART DELIVERSERVERPART_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.DELIVERSERVERPART DELIVERSERVERPART_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.DELIVERSERVERPART_Search(parameters, loggingInfo);
         }
 
-        public HIGHWAYPROINST HIGHWAYPROINST_Insert(HIGHWAYPROINST hIGHWAYPROINST, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.HIGHWAYPROINST HIGHWAYPROINST_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.HIGHWAYPROINST hIGHWAYPROINST, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.HIGHWAYPROINST_Insert(hIGHWAYPROINST, loggingInfo);
         }
 
-        public bool HIGHWAYPROINST_Update(HIGHWAYPROINST hIGHWAYPROINST, ServiceLoggingInfo loggingInfo)
+        public bool HIGHWAYPROINST_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.HIGHWAYPROINST hIGHWAYPROINST, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.HIGHWAYPROINST_Update(hIGHWAYPROINST, loggingInfo);
         }
@@ -508,17 +508,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.HIGHWAYPROINST_Delete(hIGHWAYPROINST_ID, loggingInfo);
         }
 
-        public HIGHWAYPROINST HIGHWAYPROINST_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.HIGHWAYPROINST HIGHWAYPROINST_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.HIGHWAYPROINST_Search(parameters, loggingInfo);
         }
 
-        public MACHINEMANAGE MACHINEMANAGE_Insert(MACHINEMANAGE mACHINEMANAGE, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.MACHINEMANAGE MACHINEMANAGE_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.MACHINEMANAGE mACHINEMANAGE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.MACHINEMANAGE_Insert(mACHINEMANAGE, loggingInfo);
         }
 
-        public bool MACHINEMANAGE_Update(MACHINEMANAGE mACHINEMANAGE, ServiceLoggingInfo loggingInfo)
+        public bool MACHINEMANAGE_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.MACHINEMANAGE mACHINEMANAGE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.MACHINEMANAGE_Update(mACHINEMANAGE, loggingInfo);
         }
@@ -528,17 +528,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.MACHINEMANAGE_Delete(mACHINEMANAGE_ID, loggingInfo);
         }
 
-        public MACHINEMANAGE MACHINEMANAGE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.MACHINEMANAGE MACHINEMANAGE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.MACHINEMANAGE_Search(parameters, loggingInfo);
         }
 
-        public PREPARECOMMODITY PREPARECOMMODITY_Insert(PREPARECOMMODITY pREPARECOMMODITY, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.PREPARECOMMODITY PREPARECOMMODITY_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.PREPARECOMMODITY pREPARECOMMODITY, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.PREPARECOMMODITY_Insert(pREPARECOMMODITY, loggingInfo);
         }
 
-        public bool PREPARECOMMODITY_Update(PREPARECOMMODITY pREPARECOMMODITY, ServiceLoggingInfo loggingInfo)
+        public bool PREPARECOMMODITY_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.PREPARECOMMODITY pREPARECOMMODITY, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.PREPARECOMMODITY_Update(pREPARECOMMODITY, loggingInfo);
         }
@@ -548,17 +548,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.PREPARECOMMODITY_Delete(pREPARECOMMODITY_ID, loggingInfo);
         }
 
-        public PREPARECOMMODITY PREPARECOMMODITY_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.PREPARECOMMODITY PREPARECOMMODITY_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.PREPARECOMMODITY_Search(parameters, loggingInfo);
         }
 
-        public PROMOTION PROMOTION_Insert(PROMOTION pROMOTION, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.PROMOTION PROMOTION_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.PROMOTION pROMOTION, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.PROMOTION_Insert(pROMOTION, loggingInfo);
         }
 
-        public bool PROMOTION_Update(PROMOTION pROMOTION, ServiceLoggingInfo loggingInfo)
+        public bool PROMOTION_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.PROMOTION pROMOTION, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.PROMOTION_Update(pROMOTION, loggingInfo);
         }
@@ -568,17 +568,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.PROMOTION_Delete(pROMOTION_ID, loggingInfo);
         }
 
-        public PROMOTION PROMOTION_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.PROMOTION PROMOTION_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.PROMOTION_Search(parameters, loggingInfo);
         }
 
-        public PURCHASE PURCHASE_Insert(PURCHASE pURCHASE, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.PURCHASE PURCHASE_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.PURCHASE pURCHASE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.PURCHASE_Insert(pURCHASE, loggingInfo);
         }
 
-        public bool PURCHASE_Update(PURCHASE pURCHASE, ServiceLoggingInfo loggingInfo)
+        public bool PURCHASE_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.PURCHASE pURCHASE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.PURCHASE_Update(pURCHASE, loggingInfo);
         }
@@ -588,17 +588,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.PURCHASE_Delete(pURCHASE_ID, loggingInfo);
         }
 
-        public PURCHASE PURCHASE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.PURCHASE PURCHASE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.PURCHASE_Search(parameters, loggingInfo);
         }
 
-        public PURCHASEDETAIL PURCHASEDETAIL_Insert(PURCHASEDETAIL pURCHASEDETAIL, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.PURCHASEDETAIL PURCHASEDETAIL_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.PURCHASEDETAIL pURCHASEDETAIL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.PURCHASEDETAIL_Insert(pURCHASEDETAIL, loggingInfo);
         }
 
-        public bool PURCHASEDETAIL_Update(PURCHASEDETAIL pURCHASEDETAIL, ServiceLoggingInfo loggingInfo)
+        public bool PURCHASEDETAIL_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.PURCHASEDETAIL pURCHASEDETAIL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.PURCHASEDETAIL_Update(pURCHASEDETAIL, loggingInfo);
         }
@@ -608,17 +608,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.PURCHASEDETAIL_Delete(pURCHASEDETAIL_ID, loggingInfo);
         }
 
-        public PURCHASEDETAIL PURCHASEDETAIL_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.PURCHASEDETAIL PURCHASEDETAIL_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.PURCHASEDETAIL_Search(parameters, loggingInfo);
         }
 
-        public RECEIVECOMMODITY RECEIVECOMMODITY_Insert(RECEIVECOMMODITY rECEIVECOMMODITY, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.RECEIVECOMMODITY RECEIVECOMMODITY_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.RECEIVECOMMODITY rECEIVECOMMODITY, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RECEIVECOMMODITY_Insert(rECEIVECOMMODITY, loggingInfo);
         }
 
-        public bool RECEIVECOMMODITY_Update(RECEIVECOMMODITY rECEIVECOMMODITY, ServiceLoggingInfo loggingInfo)
+        public bool RECEIVECOMMODITY_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.RECEIVECOMMODITY rECEIVECOMMODITY, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RECEIVECOMMODITY_Update(rECEIVECOMMODITY, loggingInfo);
         }
@@ -628,17 +628,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.RECEIVECOMMODITY_Delete(rECEIVECOMMODITY_ID, loggingInfo);
         }
 
-        public RECEIVECOMMODITY RECEIVECOMMODITY_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.RECEIVECOMMODITY RECEIVECOMMODITY_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RECEIVECOMMODITY_Search(parameters, loggingInfo);
         }
 
-        public RECEIVEDETAILSERVERPART RECEIVEDETAILSERVERPART_Insert(RECEIVEDETAILSERVERPART rECEIVEDETAILSERVERPART, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.RECEIVEDETAILSERVERPART RECEIVEDETAILSERVERPART_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.RECEIVEDETAILSERVERPART rECEIVEDETAILSERVERPART, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RECEIVEDETAILSERVERPART_Insert(rECEIVEDETAILSERVERPART, loggingInfo);
         }
 
-        public bool RECEIVEDETAILSERVERPART_Update(RECEIVEDETAILSERVERPART rECEIVEDETAILSERVERPART, ServiceLoggingInfo loggingInfo)
+        public bool RECEIVEDETAILSERVERPART_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.RECEIVEDETAILSERVERPART rECEIVEDETAILSERVERPART, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RECEIVEDETAILSERVERPART_Update(rECEIVEDETAILSERVERPART, loggingInfo);
         }
@@ -648,17 +648,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.RECEIVEDETAILSERVERPART_Delete(rECEIVEDETAILSERVERPART_ID, loggingInfo);
         }
 
-        public RECEIVEDETAILSERVERPART RECEIVEDETAILSERVERPART_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.RECEIVEDETAILSERVERPART RECEIVEDETAILSERVERPART_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RECEIVEDETAILSERVERPART_Search(parameters, loggingInfo);
         }
 
-        public RECEIVESERVERPART RECEIVESERVERPART_Insert(RECEIVESERVERPART rECEIVESERVERPART, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.RECEIVESERVERPART RECEIVESERVERPART_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.RECEIVESERVERPART rECEIVESERVERPART, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RECEIVESERVERPART_Insert(rECEIVESERVERPART, loggingInfo);
         }
 
-        public bool RECEIVESERVERPART_Update(RECEIVESERVERPART rECEIVESERVERPART, ServiceLoggingInfo loggingInfo)
+        public bool RECEIVESERVERPART_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.RECEIVESERVERPART rECEIVESERVERPART, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RECEIVESERVERPART_Update(rECEIVESERVERPART, loggingInfo);
         }
@@ -668,17 +668,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.RECEIVESERVERPART_Delete(rECEIVESERVERPART_ID, loggingInfo);
         }
 
-        public RECEIVESERVERPART RECEIVESERVERPART_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.RECEIVESERVERPART RECEIVESERVERPART_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RECEIVESERVERPART_Search(parameters, loggingInfo);
         }
 
-        public REGISTERCOMPACT REGISTERCOMPACT_Insert(REGISTERCOMPACT rEGISTERCOMPACT, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.REGISTERCOMPACT REGISTERCOMPACT_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.REGISTERCOMPACT rEGISTERCOMPACT, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.REGISTERCOMPACT_Insert(rEGISTERCOMPACT, loggingInfo);
         }
 
-        public bool REGISTERCOMPACT_Update(REGISTERCOMPACT rEGISTERCOMPACT, ServiceLoggingInfo loggingInfo)
+        public bool REGISTERCOMPACT_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.REGISTERCOMPACT rEGISTERCOMPACT, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.REGISTERCOMPACT_Update(rEGISTERCOMPACT, loggingInfo);
         }
@@ -688,17 +688,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.REGISTERCOMPACT_Delete(rEGISTERCOMPACT_ID, loggingInfo);
         }
 
-        public REGISTERCOMPACT REGISTERCOMPACT_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.REGISTERCOMPACT REGISTERCOMPACT_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.REGISTERCOMPACT_Search(parameters, loggingInfo);
         }
 
-        public RTAUTOTYPE RTAUTOTYPE_Insert(RTAUTOTYPE rTAUTOTYPE, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.RTAUTOTYPE RTAUTOTYPE_Insert(SuperMap.RealEstate.BasicArchives.Storage.Model.RTAUTOTYPE rTAUTOTYPE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RTAUTOTYPE_Insert(rTAUTOTYPE, loggingInfo);
         }
 
-        public bool RTAUTOTYPE_Update(RTAUTOTYPE rTAUTOTYPE, ServiceLoggingInfo loggingInfo)
+        public bool RTAUTOTYPE_Update(SuperMap.RealEstate.BasicArchives.Storage.Model.RTAUTOTYPE rTAUTOTYPE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RTAUTOTYPE_Update(rTAUTOTYPE, loggingInfo);
         }
@@ -708,7 +708,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             base.Channel.RTAUTOTYPE_Delete(rTAUTOTYPE_ID, loggingInfo);
         }
 
-        public RTAUTOTYPE RTAUTOTYPE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.BasicArchives.Storage.Model.RTAUTOTYPE RTAUTOTYPE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RTAUTOTYPE_Search(parameters, loggingInfo);
         }
