@@ -195,7 +195,7 @@ namespace SuperMap.RealEstate.ServiceModel
                 PropertyInfo property = typeof(TModel).GetProperty(column.ColumnName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
                 if (property != null && property.CanWrite)
                 {
-                    property.SetValue(PropertyObject, ChangeType(dataRow[column], property.PropertyType));
+                    property.SetValue(PropertyObject, ModelValues.ChangeType(dataRow[column], property.PropertyType));
                 }
             }
             ResetModifyFlags();
@@ -203,23 +203,7 @@ namespace SuperMap.RealEstate.ServiceModel
 
         private void ResetModifyFlags()
         {
-            foreach (PropertyInfo property in typeof(TModel).GetProperties())
-            {
-                if (property.Name.StartsWith("Modify_") && property.PropertyType == typeof(bool))
-                {
-                    property.SetValue(PropertyObject, false);
-                }
-            }
-        }
-
-        /// <summary>A database value as the property's type: DBNull as null, NUMBER as int?, double? ...</summary>
-        internal static object ChangeType(object value, Type type)
-        {
-            if (value == null || value == DBNull.Value)
-            {
-                return null;
-            }
-            return Convert.ChangeType(value, Nullable.GetUnderlyingType(type) ?? type);
+            ModelValues.ResetModifyFlags(PropertyObject);
         }
 
         private static string SchemaConstant(string name)
