@@ -100,10 +100,7 @@ namespace StorageService
         public DataSet ExecuteDataSet(string sqlString, Dictionary<string, object> parameters, int startRecord, int maxRecords)
         {
             DataSet dataSet = new DataSet();
-            using (MySqlDataAdapter adapter = new MySqlDataAdapter(Command(sqlString, parameters)))
-            {
-                adapter.Fill(dataSet, startRecord, maxRecords, "Table");
-            }
+            Fill(dataSet, "Table", sqlString, parameters, startRecord, maxRecords);
             return dataSet;
         }
 
@@ -126,6 +123,14 @@ namespace StorageService
                 _connection.Dispose();
                 _connection = null;
                 _transaction = null;
+            }
+        }
+
+        private void Fill(DataSet dataSet, string tableName, string sql, IDictionary<string, object> parameters, int startRecord = 0, int maxRecords = 0)
+        {
+            using (MySqlDataAdapter adapter = new MySqlDataAdapter(Command(sql, parameters)))
+            {
+                adapter.Fill(dataSet, startRecord, maxRecords, tableName);
             }
         }
 
@@ -156,6 +161,7 @@ namespace StorageService
             Command("INSERT INTO " + table.Name + " (" + string.Join(", ", table.Columns.Select(c => c.Name)) + ") VALUES (" +
                     string.Join(", ", table.Columns.Select(c => "@" + c.Name)) + ")",
                     table.Columns.ToDictionary(c => c.Name, c => c.GetValue(record))).ExecuteNonQuery();
+            LogWrite("Insert", table.Name, table.Key.Name, table.Key.GetValue(record), null);
             return Find<T>(table, new Dictionary<string, object> { { table.Key.Name, table.Key.GetValue(record) } });
         }
 
@@ -172,15 +178,25 @@ namespace StorageService
             }
             string assignments = string.Join(", ", values.Keys.Select(name => name + " = @" + name));
             values[table.Key.Name] = table.Key.GetValue(record);
-            return Command("UPDATE " + table.Name + " SET " + assignments + " WHERE " + table.Key.Name + " = @" + table.Key.Name, values)
+            string oldRow = LoggedRow(table.Name, table.Key.Name, values[table.Key.Name]);
+            bool changed = Command("UPDATE " + table.Name + " SET " + assignments + " WHERE " + table.Key.Name + " = @" + table.Key.Name, values)
                 .ExecuteNonQuery() > 0;
+            LogWrite("Update", table.Name, table.Key.Name, values[table.Key.Name], oldRow);
+            return changed;
         }
 
         private void Delete<T>(int keyValue, ServiceLoggingInfo loggingInfo)
         {
             Table table = Table.Of(typeof(T));
-            Command("DELETE FROM " + table.Name + " WHERE " + table.Key.Name + " = @" + table.Key.Name,
-                    new Dictionary<string, object> { { table.Key.Name, keyValue } }).ExecuteNonQuery();
+            string oldRow = LoggedRow(table.Name, table.Key.Name, keyValue);
+            DeleteRow(table.Name, table.Key.Name, keyValue);
+            LogWrite("Delete", table.Name, table.Key.Name, keyValue, oldRow);
+        }
+
+        private void DeleteRow(string tableName, string keyFieldName, object keyValue)
+        {
+            Command("DELETE FROM " + tableName + " WHERE " + keyFieldName + " = @" + keyFieldName,
+                    new Dictionary<string, object> { { keyFieldName, keyValue } }).ExecuteNonQuery();
         }
 
         /// <summary>The first record whose fields equal every parameter's value; null for none.</summary>

@@ -2,7 +2,8 @@
 # Stand-in database of the storage service: MariaDB from Debian's packages, installed when it is
 # missing, with its data under a temporary folder, listening on 127.0.0.1 at the port of the
 # storage service's connection string (stubs/StorageService/App.config). A second run finds it
-# running. Creates BASICARCHIVES_STORAGE with the main schema and the stand-ins' databases.
+# running. Creates BASICARCHIVES_STORAGE with the main schema, and what the stand-ins' databases
+# lack (stubs.sql).
 set -euo pipefail
 here=$(cd "$(dirname "$0")" && pwd)
 root=$(cd "$here/../.." && pwd)
@@ -35,6 +36,6 @@ if [ -z "$(sql -N -e "SHOW DATABASES LIKE 'BASICARCHIVES_STORAGE'")" ]; then
     sql -e 'CREATE DATABASE BASICARCHIVES_STORAGE'
     sql --init-command='SET SESSION sql_mode=ORACLE' BASICARCHIVES_STORAGE \
         <"$root/003_SuperMapRealEstateBasicArchivesS/BASICARCHIVES_STORAGE.sql"
-    sql --init-command='SET SESSION sql_mode=ORACLE' <"$here/stubs.sql"
 fi
+sql --init-command='SET SESSION sql_mode=ORACLE' <"$here/stubs.sql"
 echo "MariaDB listens on 127.0.0.1:$PORT (data in $DIR)"
