@@ -14,8 +14,8 @@ bash "$here/mariadb/start.sh"
 
 LOG=${TMPDIR:-/tmp}/basicarchives-storage-service.log
 if ! pgrep -f StorageService.exe >/dev/null; then
-    dotnet build "$here/StorageService/StorageService.csproj" -nologo -v quiet -clp:NoSummary
-    (cd "$here/StorageService/bin/Debug/net48" && setsid mono StorageService.exe >"$LOG" 2>&1 </dev/null &)
+    dotnet build "$here/StorageService/StorageService.csproj" -nologo -v quiet
+    setsid mono "$here/StorageService/bin/Debug/net48/StorageService.exe" >"$LOG" 2>&1 </dev/null &
     for _ in $(seq 60); do
         grep -q listens "$LOG" 2>/dev/null && break
         sleep 1
