@@ -21,7 +21,7 @@ sql() { mariadb --socket="$SOCK" --user=root "$@"; }
 if ! sql -e 'SELECT 1' >/dev/null 2>&1; then
     if [ ! -d "$DIR/data/mysql" ]; then
         mkdir -p "$DIR"
-        mariadb-install-db --user="$(id -un)" --datadir="$DIR/data" --auth-root-authentication-method=normal >"$DIR/install.log"
+        mariadb-install-db --user="$(id -un)" --datadir="$DIR/data" --auth-root-authentication-method=normal >"$DIR/install.log" 2>&1
     fi
     setsid mariadbd --user="$(id -un)" --datadir="$DIR/data" --socket="$SOCK" --pid-file="$DIR/mariadbd.pid" \
         --port="$PORT" --bind-address=127.0.0.1 >"$DIR/mariadbd.log" 2>&1 </dev/null &
