@@ -1,5 +1,4 @@
 // Part of the framework stand-in: calls a service client's operations by name.
-using System;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.ServiceModel;
@@ -12,10 +11,6 @@ namespace SuperMap.RealEstate.ServiceModel
         public static object Invoke(object client, string operation, params object[] arguments)
         {
             MethodInfo method = client.GetType().GetMethod(operation);
-            if (method == null)
-            {
-                throw new MissingMethodException(client.GetType().FullName, operation);
-            }
             try
             {
                 return method.Invoke(client, arguments);
