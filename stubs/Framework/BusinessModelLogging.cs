@@ -171,20 +171,7 @@ namespace SuperMap.RealEstate.ServiceModel
         /// </summary>
         private object CallOperation(string operation, params object[] arguments)
         {
-            Transaction transaction = Transaction;
-            if (transaction != null)
-            {
-                return ServiceCall.Invoke(transaction.GetClient(CreateServerClientWithCertficate), operation, arguments);
-            }
-            TClient client = CreateServerClientWithCertficate();
-            try
-            {
-                return ServiceCall.Invoke(client, operation, arguments);
-            }
-            finally
-            {
-                ServiceCall.Close(client);
-            }
+            return ServiceCall.Run(Transaction, CreateServerClientWithCertficate, client => ServiceCall.Invoke(client, operation, arguments));
         }
 
         /// <summary>Sets each Model property from the column of the same name, then lowers the flags.</summary>

@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 
 [assembly: InternalsVisibleTo("StorageService")]
+[assembly: InternalsVisibleTo("SuperMap.RealEstate.OtherSystems")]
 
 namespace SuperMap.RealEstate.ServiceModel
 {

@@ -1,4 +1,5 @@
 // Part of the framework stand-in: calls a service client's operations by name.
+using System;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.ServiceModel;
@@ -19,6 +20,28 @@ namespace SuperMap.RealEstate.ServiceModel
             {
                 ExceptionDispatchInfo.Capture(e.InnerException).Throw();
                 throw;
+            }
+        }
+
+        /// <summary>
+        /// Runs the call on the transaction's client when there is a transaction, or else on a new
+        /// client that is closed afterwards.
+        /// </summary>
+        public static T Run<TClient, T>(Transaction transaction, Func<TClient> createClient, Func<TClient, T> call)
+            where TClient : class, ICommunicationObject
+        {
+            if (transaction != null)
+            {
+                return call(transaction.GetClient(createClient));
+            }
+            TClient client = createClient();
+            try
+            {
+                return call(client);
+            }
+            finally
+            {
+                Close(client);
             }
         }
 

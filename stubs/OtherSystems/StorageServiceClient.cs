@@ -1,6 +1,5 @@
 // Part of the operating-side and data-exchange stand-ins: how they reach the storage service.
 using System;
-using System.ServiceModel;
 using SuperMap.RealEstate.BasicArchives.Storage.References;
 using SuperMap.RealEstate.NetworkDeployed;
 using SuperMap.RealEstate.ServiceModel;
@@ -15,26 +14,7 @@ namespace SuperMap.RealEstate.OtherSystems
         /// </summary>
         public static T Run<T>(Transaction transaction, Func<ServiceClient, T> call)
         {
-            if (transaction != null)
-            {
-                return call(transaction.GetClient(Create));
-            }
-            ServiceClient client = Create();
-            try
-            {
-                return call(client);
-            }
-            finally
-            {
-                if (client.State == CommunicationState.Faulted)
-                {
-                    client.Abort();
-                }
-                else
-                {
-                    client.Close();
-                }
-            }
+            return ServiceCall.Run(transaction, Create, call);
         }
 
         private static ServiceClient Create()
