@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Threading;
 using SuperMap.RealEstate.BasicArchives.Storage.References;
 using Xunit;
 using Business = SuperMap.RealEstate.BasicArchives.Storage.Business;
@@ -57,13 +58,18 @@ namespace Tests
             Assert.Equal("1230", commodity.CreateBarCode("123"));
         }
 
-        /// <summary>Job 6: RetSeqByName drops an existing sequence and makes it start again at 1.</summary>
+        /// <summary>
+        /// Job 6: RetSeqByName drops an existing sequence and makes it start again at 1; the
+        /// sessions it opens end, with their database connections.
+        /// </summary>
         [Fact]
         public void RetSeqByNameRestartsAnExistingSequence()
         {
             string sequence = "BASICARCHIVES_STORAGE." + Storage.Unique("SEQ_TEST_");
             string next = "SELECT " + sequence + ".NEXTVAL FROM dual";
             var commodity = new Business.COMMODITY();
+            Func<int> connections = () => Convert.ToInt32(commodity.ExecuteDataTable("SELECT COUNT(*) FROM information_schema.PROCESSLIST").Rows[0][0]);
+            int before = connections();
             Assert.True(BasicArchivesHelper.RetSeqByName(sequence));
             commodity.ExecuteDataTable(next);
             Assert.Equal(2, Convert.ToInt32(commodity.ExecuteDataTable(next).Rows[0][0]));
@@ -71,6 +77,7 @@ namespace Tests
             Assert.True(BasicArchivesHelper.RetSeqByName(sequence));
             Assert.Equal(1, Convert.ToInt32(commodity.ExecuteDataTable(next).Rows[0][0]));
             BasicArchivesHelper.Data_ExecuteNonQuery("DROP SEQUENCE " + sequence);
+            Assert.True(SpinWait.SpinUntil(() => connections() <= before, 5000));
         }
     }
 }

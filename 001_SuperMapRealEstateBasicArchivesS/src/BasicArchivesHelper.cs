@@ -24,8 +24,9 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
             new Regex(@"^[A-Za-z][A-Za-z0-9_$#]*(\.[A-Za-z][A-Za-z0-9_$#]*)?$");
 
         /// <summary>
-        /// Sends raw SQL to the service over a new certificate-secured client. The result is the
-        /// service's own boolean; exceptions from the call are passed on to the caller.
+        /// Sends raw SQL to the service over a new certificate-secured client, which is closed
+        /// afterwards (aborted when faulted). The result is the service's own boolean; exceptions
+        /// from the call are passed on to the caller.
         /// </summary>
         public static bool Data_ExecuteNonQuery(string Sql)
         {
@@ -34,7 +35,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.References
                 NetworkDeployed.NetworkDeployedHelper.CreateX509Certificate2();
             client.Endpoint.Address =
                 NetworkDeployed.NetworkDeployedHelper.GetEndPointAddress_Service(client.Endpoint);
-            return client.Data_ExecuteNonQuery(Sql);
+            try
+            {
+                return client.Data_ExecuteNonQuery(Sql);
+            }
+            finally
+            {
+                if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                    client.Abort();
+                else
+                    client.Close();
+            }
         }
         /// <summary>
         /// 重建指定名称的序列，使其从1重新开始
