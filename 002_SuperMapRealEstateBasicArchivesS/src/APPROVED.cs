@@ -64,8 +64,8 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Business
             // The list keeps the row order of the filled table.
             foreach (System.Data.DataRow dataRow in dataTable.Rows)
             {
-                using (BasicArchives.Storage.Business.APPROVED createdObject = new BasicArchives.Storage.Business.APPROVED(dataRow, this))
-                    createdObjectsCollection.Add(createdObject);
+                BasicArchives.Storage.Business.APPROVED createdObject = new BasicArchives.Storage.Business.APPROVED(dataRow, this);
+                createdObjectsCollection.Add(createdObject);
             }
             return createdObjectsCollection;
         }

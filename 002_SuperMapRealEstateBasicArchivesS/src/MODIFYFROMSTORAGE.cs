@@ -30,10 +30,8 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Business
             DataTable dataTable = this.FillDataTable(whereSQLString, Parameters, 0, 0);
             foreach (DataRow _dr in dataTable.Rows)
             {
-                using (MODIFYFROMSTORAGE _Curobj = new MODIFYFROMSTORAGE(_dr, this))
-                {
-                    result.Add(_Curobj);
-                }
+                MODIFYFROMSTORAGE _Curobj = new MODIFYFROMSTORAGE(_dr, this);
+                result.Add(_Curobj);
             }
             return result;
         }

@@ -29,10 +29,8 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Business
             DataTable dataTable = this.FillDataTable(whereSQLString, Parameters, 0, 0);
             foreach (DataRow _dr in dataTable.Rows)
             {
-                using (RECEIVECOMMODITY _Curobj = new RECEIVECOMMODITY(_dr, this))
-                {
-                    result.Add(_Curobj);
-                }
+                RECEIVECOMMODITY _Curobj = new RECEIVECOMMODITY(_dr, this);
+                result.Add(_Curobj);
             }
             return result;
         }

@@ -30,10 +30,8 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Business
             DataTable dataTable = this.FillDataTable(whereSQLString, Parameters, 0, 0);
             foreach (DataRow _dr in dataTable.Rows)
             {
-                using (RECEIVEDETAILSERVERPART _Curobj = new RECEIVEDETAILSERVERPART(_dr, this))
-                {
-                    result.Add(_Curobj);
-                }
+                RECEIVEDETAILSERVERPART _Curobj = new RECEIVEDETAILSERVERPART(_dr, this);
+                result.Add(_Curobj);
             }
             return result;
         }

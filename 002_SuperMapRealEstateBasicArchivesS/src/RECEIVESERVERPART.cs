@@ -30,10 +30,8 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Business
             DataTable dataTable = this.FillDataTable(whereSQLString, Parameters, 0, 0);
             foreach (DataRow _dr in dataTable.Rows)
             {
-                using (RECEIVESERVERPART _Curobj = new RECEIVESERVERPART(_dr, this))
-                {
-                    result.Add(_Curobj);
-                }
+                RECEIVESERVERPART _Curobj = new RECEIVESERVERPART(_dr, this);
+                result.Add(_Curobj);
             }
             return result;
         }

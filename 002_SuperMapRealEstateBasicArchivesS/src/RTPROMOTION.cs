@@ -29,10 +29,8 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Business
             DataTable dataTable = this.FillDataTable(whereSQLString, Parameters, 0, 0);
             foreach (DataRow _dr in dataTable.Rows)
             {
-                using (RTPROMOTION _Curobj = new RTPROMOTION(_dr, this))
-                {
-                    result.Add(_Curobj);
-                }
+                RTPROMOTION _Curobj = new RTPROMOTION(_dr, this);
+                result.Add(_Curobj);
             }
             return result;
         }

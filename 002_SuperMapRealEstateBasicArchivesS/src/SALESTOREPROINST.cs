@@ -29,10 +29,8 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Business
             DataTable dataTable = this.FillDataTable(whereSQLString, Parameters, 0, 0);
             foreach (DataRow _dr in dataTable.Rows)
             {
-                using (SALESTOREPROINST _Curobj = new SALESTOREPROINST(_dr, this))
-                {
-                    result.Add(_Curobj);
-                }
+                SALESTOREPROINST _Curobj = new SALESTOREPROINST(_dr, this);
+                result.Add(_Curobj);
             }
             return result;
         }

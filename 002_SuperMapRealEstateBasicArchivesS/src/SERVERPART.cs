@@ -27,10 +27,8 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Business
             DataTable dataTable = this.FillDataTable(whereSQLString, Parameters, 0, 0);
             foreach (DataRow _dr in dataTable.Rows)
             {
-                using (SERVERPART _Curobj = new SERVERPART(_dr, this))
-                {
-                    result.Add(_Curobj);
-                }
+                SERVERPART _Curobj = new SERVERPART(_dr, this);
+                result.Add(_Curobj);
             }
             return result;
         }

@@ -28,10 +28,8 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Business
             DataTable dataTable = this.FillDataTable(whereSQLString, Parameters, 0, 0);
             foreach (DataRow _dr in dataTable.Rows)
             {
-                using (SERVERPARTTYPE _Curobj = new SERVERPARTTYPE(_dr, this))
-                {
-                    result.Add(_Curobj);
-                }
+                SERVERPARTTYPE _Curobj = new SERVERPARTTYPE(_dr, this);
+                result.Add(_Curobj);
             }
             return result;
         }

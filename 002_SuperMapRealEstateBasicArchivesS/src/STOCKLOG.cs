@@ -29,10 +29,8 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Business
             DataTable dataTable = this.FillDataTable(whereSQLString, Parameters, 0, 0);
             foreach (DataRow _dr in dataTable.Rows)
             {
-                using (STOCKLOG _Curobj = new STOCKLOG(_dr, this))
-                {
-                    result.Add(_Curobj);
-                }
+                STOCKLOG _Curobj = new STOCKLOG(_dr, this);
+                result.Add(_Curobj);
             }
             return result;
         }

@@ -28,10 +28,8 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Business
             DataTable dataTable = this.FillDataTable(whereSQLString, Parameters, 0, 0);
             foreach (DataRow _dr in dataTable.Rows)
             {
-                using (SUPPLIER _Curobj = new SUPPLIER(_dr, this))
-                {
-                    result.Add(_Curobj);
-                }
+                SUPPLIER _Curobj = new SUPPLIER(_dr, this);
+                result.Add(_Curobj);
             }
             return result;
         }
