@@ -18,7 +18,7 @@ namespace StorageService
             string address = "net.tcp://127.0.0.1:" + ConfigurationManager.AppSettings["Port"] + "/BasicArchivesStorage";
             NetTcpBinding binding = new NetTcpBinding(SecurityMode.None) { MaxReceivedMessageSize = int.MaxValue };
             ServiceHost host = new ServiceHost(typeof(StorageService));
-            host.AddServiceEndpoint(typeof(IService), binding, address).Behaviors.Add(new ModifyFlagsInspector());
+            host.AddServiceEndpoint(typeof(IService), binding, address);
             host.Open();
             KeepNoAcceptedChannels(host.ChannelDispatchers[0].Listener);
             Console.WriteLine("Storage service listens on " + address);

@@ -33,9 +33,6 @@ namespace StorageService
         private MySqlConnection _connection;
         private MySqlTransaction _transaction;
 
-        /// <summary>The Modify_ flags of the current X_Update as the client sent them (ModifyFlagsInspector).</summary>
-        internal Dictionary<string, bool> SentModifyFlags { get; set; }
-
         private MySqlConnection Connection
         {
             get
@@ -170,7 +167,7 @@ namespace StorageService
         {
             Table table = Table.Of(typeof(T));
             Dictionary<string, object> values = table.Columns
-                .Where(c => c != table.Key && SentModifyFlags["Modify_" + c.Name])
+                .Where(c => c != table.Key && (bool)typeof(T).GetProperty("Modify_" + c.Name).GetValue(record))
                 .ToDictionary(c => c.Name, c => c.GetValue(record));
             if (values.Count == 0)
             {

@@ -96,7 +96,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 审批意见内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_APPROVED_ID
 		{
 			get { return _Modify_APPROVED_ID; }
@@ -124,7 +124,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 项目流程内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_HIGHWAYPROINST_ID
 		{
 			get { return _Modify_HIGHWAYPROINST_ID; }
@@ -151,7 +151,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 审批意见类别
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_APPROVED_TYPE
 		{
 			get { return _Modify_APPROVED_TYPE; }
@@ -178,7 +178,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 意见内容
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_APPROVED_INFO
 		{
 			get { return _Modify_APPROVED_INFO; }
@@ -205,7 +205,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 执行人
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_APPROVED_STAFF
 		{
 			get { return _Modify_APPROVED_STAFF; }
@@ -232,7 +232,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 意见日期
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_APPROVED_DATE
 		{
 			get { return _Modify_APPROVED_DATE; }
@@ -259,7 +259,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 审批通过标志
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_APPROVED_MARK
 		{
 			get { return _Modify_APPROVED_MARK; }
@@ -286,7 +286,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 组件名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_APPROVED_NAME
 		{
 			get { return _Modify_APPROVED_NAME; }
@@ -314,7 +314,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 活动内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_ACTDEF_ID
 		{
 			get { return _Modify_ACTDEF_ID; }
@@ -341,7 +341,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 环节内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_ACTINST_ID
 		{
 			get { return _Modify_ACTINST_ID; }
@@ -368,7 +368,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 备注说明
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_APPROVED_DESC
 		{
 			get { return _Modify_APPROVED_DESC; }
@@ -395,7 +395,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 执行人ID
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_APPROVED_STAFFID
 		{
 			get { return _Modify_APPROVED_STAFFID; }
@@ -423,7 +423,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 处理时效
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_TIME_EFFICIENCY
 		{
 			get { return _Modify_TIME_EFFICIENCY; }

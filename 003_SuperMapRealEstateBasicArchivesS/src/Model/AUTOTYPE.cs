@@ -103,7 +103,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_AUTOTYPE_ID
 		{
 			get { return _Modify_AUTOTYPE_ID; }
@@ -131,7 +131,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 项目名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_AUTOTYPE_NAME
 		{
 			get { return _Modify_AUTOTYPE_NAME; }
@@ -159,7 +159,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 科目代码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_AUTOTYPE_CODE
 		{
 			get { return _Modify_AUTOTYPE_CODE; }
@@ -187,7 +187,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 上级类别
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_AUTOTYPE_PID
 		{
 			get { return _Modify_AUTOTYPE_PID; }
@@ -215,7 +215,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 显示顺序
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_AUTOTYPE_INDEX
 		{
 			get { return _Modify_AUTOTYPE_INDEX; }
@@ -243,7 +243,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 项目级别
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_AUTOTYPE_LEVEL
 		{
 			get { return _Modify_AUTOTYPE_LEVEL; }
@@ -271,7 +271,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 所属类别
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_DATASOURCE_TYPE
 		{
 			get { return _Modify_DATASOURCE_TYPE; }
@@ -299,7 +299,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 服务区内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_ID
 		{
 			get { return _Modify_SERVERPART_ID; }
@@ -327,7 +327,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 门店内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPARTSHOP_ID
 		{
 			get { return _Modify_SERVERPARTSHOP_ID; }
@@ -355,7 +355,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 人员内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_AUTOTYPE_STAFFID
 		{
 			get { return _Modify_AUTOTYPE_STAFFID; }
@@ -383,7 +383,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 配置人员
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_AUTOTYPE_STAFF
 		{
 			get { return _Modify_AUTOTYPE_STAFF; }
@@ -411,7 +411,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 配置时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_AUTOTYPE_DATE
 		{
 			get { return _Modify_AUTOTYPE_DATE; }
@@ -439,7 +439,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 有效状态
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_AUTOTYPE_VALID
 		{
 			get { return _Modify_AUTOTYPE_VALID; }
@@ -467,7 +467,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 类别类型
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_AUTOTYPE_TYPEID
 		{
 			get { return _Modify_AUTOTYPE_TYPEID; }
@@ -495,7 +495,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 类型名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_AUTOTYPE_TYPENAME
 		{
 			get { return _Modify_AUTOTYPE_TYPENAME; }
@@ -523,7 +523,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 审核部门
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_FINANCE_DEPARTMENT
 		{
 			get { return _Modify_FINANCE_DEPARTMENT; }
@@ -551,7 +551,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 备注
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_AUTOTYPE_DESC
 		{
 			get { return _Modify_AUTOTYPE_DESC; }

@@ -89,7 +89,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BACKCOMMODITY_ID
         {
             get { return _Modify_BACKCOMMODITY_ID; }
@@ -121,7 +121,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPARTSTOCK_ID
         {
             get { return _Modify_SERVERPARTSTOCK_ID; }
@@ -150,7 +150,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SALESTOREPROINST_ID
         {
             get { return _Modify_SALESTOREPROINST_ID; }
@@ -183,7 +183,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMMODITY_NAME
         {
             get { return _Modify_COMMODITY_NAME; }
@@ -212,7 +212,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMMODITY_CODE
         {
             get { return _Modify_COMMODITY_CODE; }
@@ -241,7 +241,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMMODITY_BARCODE
         {
             get { return _Modify_COMMODITY_BARCODE; }
@@ -276,7 +276,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BACK_COUNT
         {
             get { return _Modify_BACK_COUNT; }
@@ -305,7 +305,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMMODITY_ID
         {
             get { return _Modify_COMMODITY_ID; }
@@ -337,7 +337,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BACK_DATE
         {
             get { return _Modify_BACK_DATE; }
@@ -366,7 +366,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_ID
         {
             get { return _Modify_SUPPLIER_ID; }
@@ -402,7 +402,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURCHASE_TAXPRICE
         {
             get { return _Modify_PURCHASE_TAXPRICE; }
@@ -431,7 +431,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURCHASE_PRICE
         {
             get { return _Modify_PURCHASE_PRICE; }
@@ -464,7 +464,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BACKTAXPRICE
         {
             get { return _Modify_BACKTAXPRICE; }
@@ -493,7 +493,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BACKPRICE
         {
             get { return _Modify_BACKPRICE; }
@@ -522,7 +522,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BACK_DESC
         {
             get { return _Modify_BACK_DESC; }
@@ -555,7 +555,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BACK_SELLPRICE
         {
             get { return _Modify_BACK_SELLPRICE; }
@@ -584,7 +584,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BACK_SELLTAXPRICE
         {
             get { return _Modify_BACK_SELLTAXPRICE; }
@@ -617,7 +617,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SELLPRICE
         {
             get { return _Modify_SELLPRICE; }
@@ -646,7 +646,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SELLTAXPRICE
         {
             get { return _Modify_SELLTAXPRICE; }
@@ -675,7 +675,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPART_ID
         {
             get { return _Modify_SERVERPART_ID; }
@@ -704,7 +704,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPART_NAME
         {
             get { return _Modify_SERVERPART_NAME; }
@@ -733,7 +733,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPARTSHOP_ID
         {
             get { return _Modify_SERVERPARTSHOP_ID; }
@@ -762,7 +762,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SHOPNAME
         {
             get { return _Modify_SHOPNAME; }
@@ -791,7 +791,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_NAME
         {
             get { return _Modify_SUPPLIER_NAME; }
@@ -823,7 +823,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DUTY_PARAGRAPH
         {
             get { return _Modify_DUTY_PARAGRAPH; }
@@ -857,7 +857,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTCOMMODITY_ID
         {
             get { return _Modify_RTCOMMODITY_ID; }
@@ -886,7 +886,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTCOMMODITY_NAME
         {
             get { return _Modify_RTCOMMODITY_NAME; }
@@ -915,7 +915,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTCOMMODITY_BARCODE
         {
             get { return _Modify_RTCOMMODITY_BARCODE; }
@@ -944,7 +944,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTCOMMODITY_RULE
         {
             get { return _Modify_RTCOMMODITY_RULE; }
@@ -976,7 +976,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTBACK_COUNT
         {
             get { return _Modify_RTBACK_COUNT; }
@@ -1009,7 +1009,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTPURCHASE_TAXPRICE
         {
             get { return _Modify_RTPURCHASE_TAXPRICE; }
@@ -1038,7 +1038,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTPURCHASE_PRICE
         {
             get { return _Modify_RTPURCHASE_PRICE; }
@@ -1070,7 +1070,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// <para>备注：命名规则+“Modify_”+属性名称；功能：返回属性值是不是改变了</para>
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTCOMMODITY_CODE
         {
             get { return _Modify_RTCOMMODITY_CODE; }

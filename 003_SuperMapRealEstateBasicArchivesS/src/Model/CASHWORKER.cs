@@ -113,7 +113,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 员工内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_CASHWORKER_ID
 		{
 			get { return _Modify_CASHWORKER_ID; }
@@ -141,7 +141,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 服务区内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_ID
 		{
 			get { return _Modify_SERVERPART_ID; }
@@ -169,7 +169,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 人员名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_CASHWORKER_NAME
 		{
 			get { return _Modify_CASHWORKER_NAME; }
@@ -197,7 +197,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 人员账号
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_CASHWORKER_LOGINNAME
 		{
 			get { return _Modify_CASHWORKER_LOGINNAME; }
@@ -225,7 +225,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 人员密码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_CASHWORKER_LOGINPWD
 		{
 			get { return _Modify_CASHWORKER_LOGINPWD; }
@@ -253,7 +253,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 人员工作年龄
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_WORK_OLD
 		{
 			get { return _Modify_WORK_OLD; }
@@ -281,7 +281,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 人员联系方式
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_LINKTEL
 		{
 			get { return _Modify_LINKTEL; }
@@ -309,7 +309,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 人员住址
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_WORKER_ADDRESS
 		{
 			get { return _Modify_WORKER_ADDRESS; }
@@ -337,7 +337,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 员工收银权限
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_WORKER_OTHER
 		{
 			get { return _Modify_WORKER_OTHER; }
@@ -365,7 +365,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 员工编号
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_WORKER_CODE
 		{
 			get { return _Modify_WORKER_CODE; }
@@ -393,7 +393,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 有效状态
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_WORKER_VALID
 		{
 			get { return _Modify_WORKER_VALID; }
@@ -421,7 +421,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 员工生日
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_BIRTH
 		{
 			get { return _Modify_BIRTH; }
@@ -449,7 +449,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 健康证
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_HEALTHCERT
 		{
 			get { return _Modify_HEALTHCERT; }
@@ -477,7 +477,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 岗位（用于判断稽核人员类型）
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_POST
 		{
 			get { return _Modify_POST; }
@@ -505,7 +505,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 证件号码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_PERSONCERT
 		{
 			get { return _Modify_PERSONCERT; }
@@ -533,7 +533,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 教育情况
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_EDUCATIONAL
 		{
 			get { return _Modify_EDUCATIONAL; }
@@ -561,7 +561,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 员工类型
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_CASHWORKER_TYPE
 		{
 			get { return _Modify_CASHWORKER_TYPE; }
@@ -589,7 +589,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 折扣率
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_DISCOUNT_RATE
 		{
 			get { return _Modify_DISCOUNT_RATE; }
@@ -617,7 +617,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 添加时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_DATE
 		{
 			get { return _Modify_OPERATE_DATE; }
@@ -645,7 +645,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 添加人内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_ID
 		{
 			get { return _Modify_OPERATE_ID; }
@@ -673,7 +673,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 添加人名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_NAME
 		{
 			get { return _Modify_OPERATE_NAME; }
@@ -701,7 +701,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 服务区编码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_CODE
 		{
 			get { return _Modify_SERVERPART_CODE; }

@@ -27,7 +27,7 @@ private bool _Modify_CHECKCOMMODITY_ID;
 /// <summary>
 /// 是否修改了CHECKCOMMODITY_ID的值
 /// </summary>
-[DataMember()]public bool Modify_CHECKCOMMODITY_ID{get{return this._Modify_CHECKCOMMODITY_ID;}set{this._Modify_CHECKCOMMODITY_ID=value;}}
+[DataMember(Order=1)]public bool Modify_CHECKCOMMODITY_ID{get{return this._Modify_CHECKCOMMODITY_ID;}set{this._Modify_CHECKCOMMODITY_ID=value;}}
 /// <summary>
 /// Strings are compared by value, so assigning equal text does not set the flag. Changing between
 /// null and empty does set it.
@@ -45,7 +45,7 @@ private bool _Modify_CHECKPERSON;
 /// <summary>
 /// 是否修改了CHECKPERSON的值
 /// </summary>
-[DataMember()]public bool Modify_CHECKPERSON{get{return this._Modify_CHECKPERSON;}set{this._Modify_CHECKPERSON=value;}}
+[DataMember(Order=1)]public bool Modify_CHECKPERSON{get{return this._Modify_CHECKPERSON;}set{this._Modify_CHECKPERSON=value;}}
 /// <summary>
 /// Nullable DateTime equality compares ticks only, not Kind. A local time and a UTC time with the
 /// same ticks count as unchanged and do not raise Modify_CHECKDATE.
@@ -59,7 +59,7 @@ private bool _Modify_CHECKDATE;
 /// <summary>
 /// 是否修改了CHECKDATE的值
 /// </summary>
-[DataMember()]public bool Modify_CHECKDATE{get{return this._Modify_CHECKDATE;}set{this._Modify_CHECKDATE=value;}}
+[DataMember(Order=1)]public bool Modify_CHECKDATE{get{return this._Modify_CHECKDATE;}set{this._Modify_CHECKDATE=value;}}
 /// <summary>
 /// Two nulls compare equal, so assigning null to a field that is already null does not raise the
 /// flag. Assigning null to a field that holds a value does raise it.
@@ -73,7 +73,7 @@ private bool _Modify_SERVERPART_ID;
 /// <summary>
 /// 是否修改了SERVERPART_ID的值
 /// </summary>
-[DataMember()]public bool Modify_SERVERPART_ID{get{return this._Modify_SERVERPART_ID;}set{this._Modify_SERVERPART_ID=value;}}
+[DataMember(Order=1)]public bool Modify_SERVERPART_ID{get{return this._Modify_SERVERPART_ID;}set{this._Modify_SERVERPART_ID=value;}}
 private Nullable<System.Int32> _SERVERPARTSHOP_ID;
 /// <summary>
 /// 柜台ID（关联表[SERVERPARTSHOP]的SERVERPARTSHOP_ID字段）
@@ -83,7 +83,7 @@ private bool _Modify_SERVERPARTSHOP_ID;
 /// <summary>
 /// 是否修改了SERVERPARTSHOP_ID的值
 /// </summary>
-[DataMember()]public bool Modify_SERVERPARTSHOP_ID{get{return this._Modify_SERVERPARTSHOP_ID;}set{this._Modify_SERVERPARTSHOP_ID=value;}}
+[DataMember(Order=1)]public bool Modify_SERVERPARTSHOP_ID{get{return this._Modify_SERVERPARTSHOP_ID;}set{this._Modify_SERVERPARTSHOP_ID=value;}}
 private string _CHECKCOMMODITY_DESC;
 /// <summary>
 /// 备注
@@ -93,7 +93,7 @@ private bool _Modify_CHECKCOMMODITY_DESC;
 /// <summary>
 /// 是否修改了CHECKCOMMODITY_DESC的值
 /// </summary>
-[DataMember()]public bool Modify_CHECKCOMMODITY_DESC{get{return this._Modify_CHECKCOMMODITY_DESC;}set{this._Modify_CHECKCOMMODITY_DESC=value;}}
+[DataMember(Order=1)]public bool Modify_CHECKCOMMODITY_DESC{get{return this._Modify_CHECKCOMMODITY_DESC;}set{this._Modify_CHECKCOMMODITY_DESC=value;}}
 /// <summary>
 /// This value is Int16 while CHECK_TYPE and TRANSFER_STATE are Int32. Values assigned here must fit
 /// in the range -32768 to 32767.
@@ -107,7 +107,7 @@ private bool _Modify_CHECK_STATE;
 /// <summary>
 /// 是否修改了CHECK_STATE的值
 /// </summary>
-[DataMember()]public bool Modify_CHECK_STATE{get{return this._Modify_CHECK_STATE;}set{this._Modify_CHECK_STATE=value;}}
+[DataMember(Order=1)]public bool Modify_CHECK_STATE{get{return this._Modify_CHECK_STATE;}set{this._Modify_CHECK_STATE=value;}}
 private string _CHECK_PASSPORT_GUID;
 /// <summary>
 /// 检查的时候对应的护照GUID
@@ -117,7 +117,7 @@ private bool _Modify_CHECK_PASSPORT_GUID;
 /// <summary>
 /// 是否修改了CHECK_PASSPORT_GUID的值
 /// </summary>
-[DataMember()]public bool Modify_CHECK_PASSPORT_GUID{get{return this._Modify_CHECK_PASSPORT_GUID;}set{this._Modify_CHECK_PASSPORT_GUID=value;}}
+[DataMember(Order=1)]public bool Modify_CHECK_PASSPORT_GUID{get{return this._Modify_CHECK_PASSPORT_GUID;}set{this._Modify_CHECK_PASSPORT_GUID=value;}}
 private Nullable<System.Int32> _CHECK_TYPE;
 /// <summary>
 /// 检查类型
@@ -127,7 +127,7 @@ private bool _Modify_CHECK_TYPE;
 /// <summary>
 /// 是否修改了CHECK_TYPE的值
 /// </summary>
-[DataMember()]public bool Modify_CHECK_TYPE{get{return this._Modify_CHECK_TYPE;}set{this._Modify_CHECK_TYPE=value;}}
+[DataMember(Order=1)]public bool Modify_CHECK_TYPE{get{return this._Modify_CHECK_TYPE;}set{this._Modify_CHECK_TYPE=value;}}
 private string _SERVERPART_CODE;
 /// <summary>
 /// 部门代码
@@ -137,7 +137,7 @@ private bool _Modify_SERVERPART_CODE;
 /// <summary>
 /// 是否修改了SERVERPART_CODE的值
 /// </summary>
-[DataMember()]public bool Modify_SERVERPART_CODE{get{return this._Modify_SERVERPART_CODE;}set{this._Modify_SERVERPART_CODE=value;}}
+[DataMember(Order=1)]public bool Modify_SERVERPART_CODE{get{return this._Modify_SERVERPART_CODE;}set{this._Modify_SERVERPART_CODE=value;}}
 private string _SERVERPART_NAME;
 /// <summary>
 /// 部门名称
@@ -147,7 +147,7 @@ private bool _Modify_SERVERPART_NAME;
 /// <summary>
 /// 是否修改了SERVERPART_NAME的值
 /// </summary>
-[DataMember()]public bool Modify_SERVERPART_NAME{get{return this._Modify_SERVERPART_NAME;}set{this._Modify_SERVERPART_NAME=value;}}
+[DataMember(Order=1)]public bool Modify_SERVERPART_NAME{get{return this._Modify_SERVERPART_NAME;}set{this._Modify_SERVERPART_NAME=value;}}
 private string _SHOPCODE;
 /// <summary>
 /// 柜台代码
@@ -157,7 +157,7 @@ private bool _Modify_SHOPCODE;
 /// <summary>
 /// 是否修改了SHOPCODE的值
 /// </summary>
-[DataMember()]public bool Modify_SHOPCODE{get{return this._Modify_SHOPCODE;}set{this._Modify_SHOPCODE=value;}}
+[DataMember(Order=1)]public bool Modify_SHOPCODE{get{return this._Modify_SHOPCODE;}set{this._Modify_SHOPCODE=value;}}
 private string _SHOPNAME;
 /// <summary>
 /// 柜台名称
@@ -167,7 +167,7 @@ private bool _Modify_SHOPNAME;
 /// <summary>
 /// 是否修改了SHOPNAME的值
 /// </summary>
-[DataMember()]public bool Modify_SHOPNAME{get{return this._Modify_SHOPNAME;}set{this._Modify_SHOPNAME=value;}}
+[DataMember(Order=1)]public bool Modify_SHOPNAME{get{return this._Modify_SHOPNAME;}set{this._Modify_SHOPNAME=value;}}
 private string _STAFF_NAME;
 /// <summary>
 /// 人员名称
@@ -177,7 +177,7 @@ private bool _Modify_STAFF_NAME;
 /// <summary>
 /// 是否修改了STAFF_NAME的值
 /// </summary>
-[DataMember()]public bool Modify_STAFF_NAME{get{return this._Modify_STAFF_NAME;}set{this._Modify_STAFF_NAME=value;}}
+[DataMember(Order=1)]public bool Modify_STAFF_NAME{get{return this._Modify_STAFF_NAME;}set{this._Modify_STAFF_NAME=value;}}
 /// <summary>
 /// The same tick-only comparison as CHECKDATE applies to OPERATE_DATE.
 /// </summary>
@@ -190,7 +190,7 @@ private bool _Modify_OPERATE_DATE;
 /// <summary>
 /// 是否修改了OPERATE_DATE的值
 /// </summary>
-[DataMember()]public bool Modify_OPERATE_DATE{get{return this._Modify_OPERATE_DATE;}set{this._Modify_OPERATE_DATE=value;}}
+[DataMember(Order=1)]public bool Modify_OPERATE_DATE{get{return this._Modify_OPERATE_DATE;}set{this._Modify_OPERATE_DATE=value;}}
 private Nullable<System.Int32> _TRANSFER_STATE;
 /// <summary>
 /// 转移状态
@@ -204,5 +204,5 @@ private bool _Modify_TRANSFER_STATE;
 /// <summary>
 /// 是否修改了TRANSFER_STATE的值
 /// </summary>
-[DataMember()]public bool Modify_TRANSFER_STATE{get{return this._Modify_TRANSFER_STATE;}set{this._Modify_TRANSFER_STATE=value;}}}
+[DataMember(Order=1)]public bool Modify_TRANSFER_STATE{get{return this._Modify_TRANSFER_STATE;}set{this._Modify_TRANSFER_STATE=value;}}}
 }

@@ -127,7 +127,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 盘点明细内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_CHECKCOMMODITYDETAIL_ID
 		{
 			get { return _Modify_CHECKCOMMODITYDETAIL_ID; }
@@ -155,7 +155,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 盘存内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_CHECKCOMMODITY_ID
 		{
 			get { return _Modify_CHECKCOMMODITY_ID; }
@@ -183,7 +183,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 库存内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPARTSTOCK_ID
 		{
 			get { return _Modify_SERVERPARTSTOCK_ID; }
@@ -211,7 +211,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 原库存数
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_OVERPLUSCOUNT
 		{
 			get { return _Modify_OVERPLUSCOUNT; }
@@ -239,7 +239,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 盘点时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_CHECKDATE
 		{
 			get { return _Modify_CHECKDATE; }
@@ -267,7 +267,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_ID
 		{
 			get { return _Modify_COMMODITY_ID; }
@@ -295,7 +295,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品编码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_CODE
 		{
 			get { return _Modify_COMMODITY_CODE; }
@@ -323,7 +323,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 盘存现数
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_CUROVERPLUSCOUNT
 		{
 			get { return _Modify_CUROVERPLUSCOUNT; }
@@ -351,7 +351,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品条码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_BARCODE
 		{
 			get { return _Modify_COMMODITY_BARCODE; }
@@ -379,7 +379,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 备注说明
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_CHECKDESC
 		{
 			get { return _Modify_CHECKDESC; }
@@ -407,7 +407,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_NAME
 		{
 			get { return _Modify_COMMODITY_NAME; }
@@ -435,7 +435,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 盘存销售数量
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_SALECOUNT
 		{
 			get { return _Modify_COMMODITY_SALECOUNT; }
@@ -463,7 +463,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 盘存导入数量
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_TOTALCOUNT
 		{
 			get { return _Modify_COMMODITY_TOTALCOUNT; }
@@ -491,7 +491,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 开始时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_START_DATE
 		{
 			get { return _Modify_START_DATE; }
@@ -519,7 +519,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 结束时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_END_DATE
 		{
 			get { return _Modify_END_DATE; }
@@ -547,7 +547,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 服务区内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_ID
 		{
 			get { return _Modify_SERVERPART_ID; }
@@ -575,7 +575,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 含税进价
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_PURCHASE_TAXPRICE
 		{
 			get { return _Modify_PURCHASE_TAXPRICE; }
@@ -603,7 +603,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 除税进价
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_PURCHASE_PRICE
 		{
 			get { return _Modify_PURCHASE_PRICE; }
@@ -631,7 +631,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 含税金额
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_OVERPLUS_AMOUNT
 		{
 			get { return _Modify_OVERPLUS_AMOUNT; }
@@ -659,7 +659,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 除税金额
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_OVERPLUS_PRICE
 		{
 			get { return _Modify_OVERPLUS_PRICE; }
@@ -687,7 +687,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 服务区编码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_CODE
 		{
 			get { return _Modify_SERVERPART_CODE; }
@@ -715,7 +715,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 服务区名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_NAME
 		{
 			get { return _Modify_SERVERPART_NAME; }
@@ -743,7 +743,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 门店内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPARTSHOP_ID
 		{
 			get { return _Modify_SERVERPARTSHOP_ID; }
@@ -771,7 +771,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 门店编码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SHOPCODE
 		{
 			get { return _Modify_SHOPCODE; }
@@ -799,7 +799,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 门店名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SHOPNAME
 		{
 			get { return _Modify_SHOPNAME; }
@@ -827,7 +827,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品类型内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITYTYPE_ID
 		{
 			get { return _Modify_COMMODITYTYPE_ID; }
@@ -855,7 +855,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品类型编码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITYTYPE_CODE
 		{
 			get { return _Modify_COMMODITYTYPE_CODE; }
@@ -883,7 +883,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品类型名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITYTYPE_NAME
 		{
 			get { return _Modify_COMMODITYTYPE_NAME; }
@@ -911,7 +911,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 操作时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_DATE
 		{
 			get { return _Modify_OPERATE_DATE; }

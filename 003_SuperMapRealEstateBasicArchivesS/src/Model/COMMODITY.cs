@@ -151,7 +151,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_ID
 		{
 			get { return _Modify_COMMODITY_ID; }
@@ -179,7 +179,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品快捷键
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_HOTKEY
 		{
 			get { return _Modify_COMMODITY_HOTKEY; }
@@ -207,7 +207,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 自定义类别内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_USERDEFINEDTYPE_ID
 		{
 			get { return _Modify_USERDEFINEDTYPE_ID; }
@@ -235,7 +235,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品类型
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_TYPE
 		{
 			get { return _Modify_COMMODITY_TYPE; }
@@ -263,7 +263,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品编码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_CODE
 		{
 			get { return _Modify_COMMODITY_CODE; }
@@ -291,7 +291,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_NAME
 		{
 			get { return _Modify_COMMODITY_NAME; }
@@ -319,7 +319,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品条码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_BARCODE
 		{
 			get { return _Modify_COMMODITY_BARCODE; }
@@ -347,7 +347,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品服务区编码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_SERVERCODE
 		{
 			get { return _Modify_COMMODITY_SERVERCODE; }
@@ -375,7 +375,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品全名
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_ALLNAME
 		{
 			get { return _Modify_COMMODITY_ALLNAME; }
@@ -403,7 +403,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品英文缩写
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_EN
 		{
 			get { return _Modify_COMMODITY_EN; }
@@ -431,7 +431,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品单位
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_UNIT
 		{
 			get { return _Modify_COMMODITY_UNIT; }
@@ -459,7 +459,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品规格
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_RULE
 		{
 			get { return _Modify_COMMODITY_RULE; }
@@ -487,7 +487,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品产地
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_ORI
 		{
 			get { return _Modify_COMMODITY_ORI; }
@@ -515,7 +515,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品质量等级
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_GRADE
 		{
 			get { return _Modify_COMMODITY_GRADE; }
@@ -543,7 +543,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品当前价格
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_CURRPRICE
 		{
 			get { return _Modify_COMMODITY_CURRPRICE; }
@@ -571,7 +571,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品原价
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_ORIPRICE
 		{
 			get { return _Modify_COMMODITY_ORIPRICE; }
@@ -599,7 +599,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品零售价
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_RETAILPRICE
 		{
 			get { return _Modify_COMMODITY_RETAILPRICE; }
@@ -627,7 +627,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品最高价
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_MAXPRICE
 		{
 			get { return _Modify_COMMODITY_MAXPRICE; }
@@ -655,7 +655,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品最低价
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_MINPRICE
 		{
 			get { return _Modify_COMMODITY_MINPRICE; }
@@ -683,7 +683,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品促销价
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_PROMOTIONPRICE
 		{
 			get { return _Modify_COMMODITY_PROMOTIONPRICE; }
@@ -711,7 +711,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品统一价
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_UNIFORMPRICE
 		{
 			get { return _Modify_COMMODITY_UNIFORMPRICE; }
@@ -739,7 +739,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品团购价
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_GROUPPRICE
 		{
 			get { return _Modify_COMMODITY_GROUPPRICE; }
@@ -767,7 +767,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品会员价
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_MEMBERPRICE
 		{
 			get { return _Modify_COMMODITY_MEMBERPRICE; }
@@ -795,7 +795,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品进货价
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_PURCHASEPRICE
 		{
 			get { return _Modify_COMMODITY_PURCHASEPRICE; }
@@ -823,7 +823,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品状态
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_STATE
 		{
 			get { return _Modify_COMMODITY_STATE; }
@@ -851,7 +851,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品说明
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_DESC
 		{
 			get { return _Modify_COMMODITY_DESC; }
@@ -879,7 +879,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品供应商内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SUPPLIER_ID
 		{
 			get { return _Modify_SUPPLIER_ID; }
@@ -907,7 +907,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 品牌编码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_BRAND
 		{
 			get { return _Modify_COMMODITY_BRAND; }
@@ -935,7 +935,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 进价税率
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_DUTY_PARAGRAPH
 		{
 			get { return _Modify_DUTY_PARAGRAPH; }
@@ -963,7 +963,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 零售税率
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_RETAIL_DUTY
 		{
 			get { return _Modify_RETAIL_DUTY; }
@@ -991,7 +991,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 货物剩余数量
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_COUNT
 		{
 			get { return _Modify_COMMODITY_COUNT; }
@@ -1019,7 +1019,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 货物冻结数量
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_FROZENCOUNT
 		{
 			get { return _Modify_COMMODITY_FROZENCOUNT; }
@@ -1047,7 +1047,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 添加时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_ADDTIME
 		{
 			get { return _Modify_ADDTIME; }
@@ -1075,7 +1075,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 是否可售
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_CANSALE
 		{
 			get { return _Modify_CANSALE; }
@@ -1103,7 +1103,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 服务区内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_ID
 		{
 			get { return _Modify_SERVERPART_ID; }
@@ -1131,7 +1131,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 省份编码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_PROVINCE_CODE
 		{
 			get { return _Modify_PROVINCE_CODE; }
@@ -1159,7 +1159,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品业态
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_BUSINESSTYPE
 		{
 			get { return _Modify_BUSINESSTYPE; }
@@ -1187,7 +1187,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 是否散装
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_ISBULK
 		{
 			get { return _Modify_ISBULK; }
@@ -1215,7 +1215,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 称重方式
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_METERINGMETHOD
 		{
 			get { return _Modify_METERINGMETHOD; }
@@ -1243,7 +1243,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 修改时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_DATE
 		{
 			get { return _Modify_OPERATE_DATE; }
@@ -1271,7 +1271,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品标识
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_SYMBOL
 		{
 			get { return _Modify_COMMODITY_SYMBOL; }

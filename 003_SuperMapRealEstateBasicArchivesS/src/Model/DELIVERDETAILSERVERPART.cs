@@ -114,7 +114,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 明细表ID
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_DELIVERDETAILSERVERPART_ID
 		{
 			get { return _Modify_DELIVERDETAILSERVERPART_ID; }
@@ -143,7 +143,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 配送单ID
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_DELIVERSERVERPART_ID
 		{
 			get { return _Modify_DELIVERSERVERPART_ID; }
@@ -170,7 +170,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_NAME
 		{
 			get { return _Modify_COMMODITY_NAME; }
@@ -197,7 +197,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品ID
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_ID
 		{
 			get { return _Modify_COMMODITY_ID; }
@@ -224,7 +224,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品编号
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_CODE
 		{
 			get { return _Modify_COMMODITY_CODE; }
@@ -251,7 +251,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 条形码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_BARCODE
 		{
 			get { return _Modify_COMMODITY_BARCODE; }
@@ -280,7 +280,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 计量单位编号
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_UNIT
 		{
 			get { return _Modify_UNIT; }
@@ -309,7 +309,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 单位数量
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_UNITCOUNT
 		{
 			get { return _Modify_UNITCOUNT; }
@@ -338,7 +338,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 配送数量
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_DELIVERCOUNT
 		{
 			get { return _Modify_DELIVERCOUNT; }
@@ -367,7 +367,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 采购价(含税)
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_PURCHASE_TAXPRICE
 		{
 			get { return _Modify_PURCHASE_TAXPRICE; }
@@ -394,7 +394,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 采购价(不含税)
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_PURCHASE_PRICE
 		{
 			get { return _Modify_PURCHASE_PRICE; }
@@ -421,7 +421,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 供货价(不含税)
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SUPPORT_PRICE
 		{
 			get { return _Modify_SUPPORT_PRICE; }
@@ -448,7 +448,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 规格
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_RULE
 		{
 			get { return _Modify_COMMODITY_RULE; }
@@ -477,7 +477,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 每箱数量
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_WEIGHT
 		{
 			get { return _Modify_COMMODITY_WEIGHT; }
@@ -504,7 +504,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 供应商ID
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SUPPLIER_ID
 		{
 			get { return _Modify_SUPPLIER_ID; }
@@ -531,7 +531,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 描述
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_DELIVERCENTER_DESC
 		{
 			get { return _Modify_DELIVERCENTER_DESC; }

@@ -87,7 +87,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 派送内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_DELIVERSERVERPART_ID
 		{
 			get { return _Modify_DELIVERSERVERPART_ID; }
@@ -115,7 +115,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 采购内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_PURCHASE_ID
 		{
 			get { return _Modify_PURCHASE_ID; }
@@ -143,7 +143,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 派送单据类型
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_DELIVERCENTER_TYPE
 		{
 			get { return _Modify_DELIVERCENTER_TYPE; }
@@ -171,7 +171,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 派送编号
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_DELIVERCENTER_CODE
 		{
 			get { return _Modify_DELIVERCENTER_CODE; }
@@ -199,7 +199,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 派送人
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_DELIVER_PERSON
 		{
 			get { return _Modify_DELIVER_PERSON; }
@@ -227,7 +227,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 派送时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_DELIVER_DATE
 		{
 			get { return _Modify_DELIVER_DATE; }
@@ -255,7 +255,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 派送电话
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_DELIVER_TEL
 		{
 			get { return _Modify_DELIVER_TEL; }
@@ -283,7 +283,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 单据状态
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_DELIVER_STATE
 		{
 			get { return _Modify_DELIVER_STATE; }
@@ -311,7 +311,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 备注
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_DELIVER_DESC
 		{
 			get { return _Modify_DELIVER_DESC; }

@@ -93,7 +93,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 项目内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_HIGHWAYPROINST_ID
 		{
 			get { return _Modify_HIGHWAYPROINST_ID; }
@@ -121,7 +121,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 流程内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_PROINST_ID
 		{
 			get { return _Modify_PROINST_ID; }
@@ -149,7 +149,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 业务编号
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_ACCEPT_CODE
 		{
 			get { return _Modify_ACCEPT_CODE; }
@@ -177,7 +177,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 创建时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_HIGHWAYPROINST_CREATEDATE
 		{
 			get { return _Modify_HIGHWAYPROINST_CREATEDATE; }
@@ -205,7 +205,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 员工内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_ID
 		{
 			get { return _Modify_STAFF_ID; }
@@ -233,7 +233,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 员工名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_NAME
 		{
 			get { return _Modify_STAFF_NAME; }
@@ -261,7 +261,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 部门
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_DEPT_ID
 		{
 			get { return _Modify_DEPT_ID; }
@@ -289,7 +289,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 部门内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_DEPT_NAME
 		{
 			get { return _Modify_DEPT_NAME; }
@@ -317,7 +317,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 结束时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_HIGHWAYPROINST_ENDDATE
 		{
 			get { return _Modify_HIGHWAYPROINST_ENDDATE; }
@@ -345,7 +345,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 HIGHWAYPROINST_NEXTID
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_HIGHWAYPROINST_NEXTID
 		{
 			get { return _Modify_HIGHWAYPROINST_NEXTID; }
@@ -373,7 +373,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 备注
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_HIGHWAYPROINST_DESC
 		{
 			get { return _Modify_HIGHWAYPROINST_DESC; }
@@ -401,7 +401,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 实际办结时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_PROINST_FINISHDATE
 		{
 			get { return _Modify_PROINST_FINISHDATE; }

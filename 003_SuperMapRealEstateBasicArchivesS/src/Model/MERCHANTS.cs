@@ -44,7 +44,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// The flag is a data member too, so it travels with the record. A received flag can be set
         /// directly, with no link to whether the value really differs.
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SERVERPART_ID
         {
             get { return _Modify_SERVERPART_ID; }
@@ -72,7 +72,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_MERCHANTS_CATEGORY
         {
             get { return _Modify_MERCHANTS_CATEGORY; }
@@ -130,8 +130,8 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             set
             {
                 // When deserializing, the serializer calls these setters, so any non-null incoming
-                // value raises its flag. Whether the received Modify_ value or the setter's flag
-                // wins depends on the order in which members are applied.
+                // value raises its flag; the received Modify_ values (Order = 1) are applied after
+                // the values, so they win.
                 if (_MERCHANTS_ID != value)
                 {
                     _MERCHANTS_ID = value;
@@ -143,7 +143,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 				_MERCHANTS_ID_Encrypt = null;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_MERCHANTS_ID
         {
             get { return _Modify_MERCHANTS_ID; }
@@ -171,7 +171,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_PROVINCE_CODE
         {
             get { return _Modify_PROVINCE_CODE; }
@@ -201,7 +201,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_MERCHANTS_TYPE
         {
             get { return _Modify_MERCHANTS_TYPE; }
@@ -229,7 +229,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_MERCHANTS_NATURE
         {
             get { return _Modify_MERCHANTS_NATURE; }
@@ -257,7 +257,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_MERCHANTS_CODE
         {
             get { return _Modify_MERCHANTS_CODE; }
@@ -285,7 +285,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_MERCHANTS_NAME
         {
             get { return _Modify_MERCHANTS_NAME; }
@@ -313,7 +313,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_MERCHANTS_EN
         {
             get { return _Modify_MERCHANTS_EN; }
@@ -341,7 +341,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_TAXPAYER_IDENTIFYCODE
         {
             get { return _Modify_TAXPAYER_IDENTIFYCODE; }
@@ -369,7 +369,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_MERCHANTS_DRAWER
         {
             get { return _Modify_MERCHANTS_DRAWER; }
@@ -397,7 +397,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_BANK_NAME
         {
             get { return _Modify_BANK_NAME; }
@@ -425,7 +425,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_BANK_ACCOUNT
         {
             get { return _Modify_BANK_ACCOUNT; }
@@ -453,7 +453,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_MERCHANTS_LINKMAN
         {
             get { return _Modify_MERCHANTS_LINKMAN; }
@@ -481,7 +481,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_MERCHANTS_TELEPHONE
         {
             get { return _Modify_MERCHANTS_TELEPHONE; }
@@ -509,7 +509,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_MERCHANTS_MOBILEPHONE
         {
             get { return _Modify_MERCHANTS_MOBILEPHONE; }
@@ -537,7 +537,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_MERCHANTS_FAX
         {
             get { return _Modify_MERCHANTS_FAX; }
@@ -565,7 +565,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_MERCHANTS_EMAIL
         {
             get { return _Modify_MERCHANTS_EMAIL; }
@@ -593,7 +593,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_MERCHANTS_ADDRESS
         {
             get { return _Modify_MERCHANTS_ADDRESS; }
@@ -624,7 +624,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_MERCHANTS_STATE
         {
             get { return _Modify_MERCHANTS_STATE; }
@@ -656,7 +656,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_STAFF_ID
         {
             get { return _Modify_STAFF_ID; }
@@ -684,7 +684,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_STAFF_NAME
         {
             get { return _Modify_STAFF_NAME; }
@@ -715,7 +715,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_OPERATE_DATE
         {
             get { return _Modify_OPERATE_DATE; }
@@ -743,7 +743,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_MERCHANTS_DESC
         {
             get { return _Modify_MERCHANTS_DESC; }

@@ -64,7 +64,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 				_MODIFYFROMSTORAGE_ID_Encrypt = null;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_MODIFYFROMSTORAGE_ID
         {
             get { return _Modify_MODIFYFROMSTORAGE_ID; }
@@ -92,7 +92,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_HIGHWAYPROINST_ID
         {
             get { return _Modify_HIGHWAYPROINST_ID; }
@@ -124,7 +124,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_MODIFYFROMSTORAGE_INDEX
         {
             get { return _Modify_MODIFYFROMSTORAGE_INDEX; }
@@ -152,7 +152,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_TABLE_NAME
         {
             get { return _Modify_TABLE_NAME; }
@@ -180,7 +180,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_FIELD_NAME
         {
             get { return _Modify_FIELD_NAME; }
@@ -213,7 +213,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_FIELD_VALUE
         {
             get { return _Modify_FIELD_VALUE; }

@@ -8,9 +8,9 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
     /// when the new value differs from the stored one, so assigning the same value again leaves the
     /// flag as it was. The flags never clear themselves; callers reset them through the public
     /// Modify_ setters. Both values and flags are data members, so change state travels with the
-    /// object when it is serialized. DataContractSerializer assigns members through these setters
-    /// in its default member order, so a value setter can run before or after its flag is read in.
-    /// The flag's final state after deserialization therefore depends on that order.
+    /// object when it is serialized. DataContractSerializer assigns members through these setters,
+    /// and the flags (Order = 1) after every value, so after deserialization each flag holds the
+    /// value that was sent.
     /// </summary>
     [DataContract]
     public class PREPARECOMMODITY
@@ -50,7 +50,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_TRANSFERCOMMODITY_ID
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TRANSFERCOMMODITY_ID
         {
             // Set true by the value setter on a real change. Callers may clear or force it at any
@@ -89,7 +89,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_TRANSFERCOMMODITY_NAME
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TRANSFERCOMMODITY_NAME
         {
             get { return _Modify_TRANSFERCOMMODITY_NAME; }
@@ -123,7 +123,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_TRANSFERCOMMODITY_CODE
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TRANSFERCOMMODITY_CODE
         {
             get { return _Modify_TRANSFERCOMMODITY_CODE; }
@@ -157,7 +157,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_TRANSFERCOMMODITY_BARCODE
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TRANSFERCOMMODITY_BARCODE
         {
             get { return _Modify_TRANSFERCOMMODITY_BARCODE; }
@@ -191,7 +191,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_TRANSFERCOMMODITY_RULE
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TRANSFERCOMMODITY_RULE
         {
             get { return _Modify_TRANSFERCOMMODITY_RULE; }
@@ -227,7 +227,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_RTTRANSFERCOUNT
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTTRANSFERCOUNT
         {
             get { return _Modify_RTTRANSFERCOUNT; }
@@ -261,7 +261,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_RTTRANSFER_TAXPRICE
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTTRANSFER_TAXPRICE
         {
             get { return _Modify_RTTRANSFER_TAXPRICE; }
@@ -295,7 +295,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_RTTRANSFER_PRICE
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTTRANSFER_PRICE
         {
             get { return _Modify_RTTRANSFER_PRICE; }
@@ -329,7 +329,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_RTTRANSFER_SALETAXPRICE
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTTRANSFER_SALETAXPRICE
         {
             get { return _Modify_RTTRANSFER_SALETAXPRICE; }
@@ -413,7 +413,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_PREPARECOMMODITY_ID
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PREPARECOMMODITY_ID
         {
             get { return _Modify_PREPARECOMMODITY_ID; }
@@ -447,7 +447,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_SALESTOREPROINST_ID
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SALESTOREPROINST_ID
         {
             get { return _Modify_SALESTOREPROINST_ID; }
@@ -481,7 +481,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_SERVERPARTSTOCK_ID
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPARTSTOCK_ID
         {
             get { return _Modify_SERVERPARTSTOCK_ID; }
@@ -515,7 +515,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_COMMODITY_ID
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMMODITY_ID
         {
             get { return _Modify_COMMODITY_ID; }
@@ -549,7 +549,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_COMMODITY_NAME
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMMODITY_NAME
         {
             get { return _Modify_COMMODITY_NAME; }
@@ -583,7 +583,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_COMMODITY_CODE
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMMODITY_CODE
         {
             get { return _Modify_COMMODITY_CODE; }
@@ -617,7 +617,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_COMMODITY_BARCODE
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMMODITY_BARCODE
         {
             get { return _Modify_COMMODITY_BARCODE; }
@@ -653,7 +653,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_PREPAREDATE
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PREPAREDATE
         {
             get { return _Modify_PREPAREDATE; }
@@ -687,7 +687,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_PREPARECOUNT
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PREPARECOUNT
         {
             get { return _Modify_PREPARECOUNT; }
@@ -721,7 +721,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_TARGETSHOP_ID
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TARGETSHOP_ID
         {
             get { return _Modify_TARGETSHOP_ID; }
@@ -755,7 +755,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_TARGETSERVERPART_ID
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TARGETSERVERPART_ID
         {
             get { return _Modify_TARGETSERVERPART_ID; }
@@ -789,7 +789,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_SUPPLIER_ID
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_ID
         {
             get { return _Modify_SUPPLIER_ID; }
@@ -823,7 +823,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_PURCHASE_TAXPRICE
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURCHASE_TAXPRICE
         {
             get { return _Modify_PURCHASE_TAXPRICE; }
@@ -857,7 +857,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_PURCHASE_PRICE
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURCHASE_PRICE
         {
             get { return _Modify_PURCHASE_PRICE; }
@@ -891,7 +891,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_TRANSFERTAXPRICE
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TRANSFERTAXPRICE
         {
             get { return _Modify_TRANSFERTAXPRICE; }
@@ -925,7 +925,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_TRANSFERPRICE
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TRANSFERPRICE
         {
             get { return _Modify_TRANSFERPRICE; }
@@ -959,7 +959,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_SELLPRICE
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SELLPRICE
         {
             get { return _Modify_SELLPRICE; }
@@ -993,7 +993,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_SELLTAXPRICE
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SELLTAXPRICE
         {
             get { return _Modify_SELLTAXPRICE; }
@@ -1027,7 +1027,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_TRANSFER_DESC
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TRANSFER_DESC
         {
             get { return _Modify_TRANSFER_DESC; }
@@ -1061,7 +1061,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_TRANSFER_SELLPRICE
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TRANSFER_SELLPRICE
         {
             get { return _Modify_TRANSFER_SELLPRICE; }
@@ -1095,7 +1095,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_TRANSFER_SELLTAXPRICE
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TRANSFER_SELLTAXPRICE
         {
             get { return _Modify_TRANSFER_SELLTAXPRICE; }
@@ -1129,7 +1129,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_SERVERPART_NAME
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPART_NAME
         {
             get { return _Modify_SERVERPART_NAME; }
@@ -1163,7 +1163,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_SERVERPARTSHOP_ID
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPARTSHOP_ID
         {
             get { return _Modify_SERVERPARTSHOP_ID; }
@@ -1197,7 +1197,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_SHOPNAME
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SHOPNAME
         {
             get { return _Modify_SHOPNAME; }
@@ -1231,7 +1231,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_TARGETSERVERPART_NAME
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TARGETSERVERPART_NAME
         {
             get { return _Modify_TARGETSERVERPART_NAME; }
@@ -1265,7 +1265,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_TARGETSHOP_NAME
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TARGETSHOP_NAME
         {
             get { return _Modify_TARGETSHOP_NAME; }
@@ -1299,7 +1299,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_SUPPLIER_NAME
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_NAME
         {
             get { return _Modify_SUPPLIER_NAME; }
@@ -1333,7 +1333,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_SERVERPART_ID
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPART_ID
         {
             get { return _Modify_SERVERPART_ID; }
@@ -1369,7 +1369,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_DUTY_PARAGRAPH
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DUTY_PARAGRAPH
         {
             get { return _Modify_DUTY_PARAGRAPH; }
@@ -1403,7 +1403,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_RTSERVERPARTSTOCK_ID
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTSERVERPARTSTOCK_ID
         {
             get { return _Modify_RTSERVERPARTSTOCK_ID; }
@@ -1437,7 +1437,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_RTCOMMODITY_ID
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTCOMMODITY_ID
         {
             get { return _Modify_RTCOMMODITY_ID; }
@@ -1471,7 +1471,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_RTCOMMODITY_NAME
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTCOMMODITY_NAME
         {
             get { return _Modify_RTCOMMODITY_NAME; }
@@ -1505,7 +1505,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_RTCOMMODITY_BARCODE
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTCOMMODITY_BARCODE
         {
             get { return _Modify_RTCOMMODITY_BARCODE; }
@@ -1539,7 +1539,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_RTCOMMODITY_RULE
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTCOMMODITY_RULE
         {
             get { return _Modify_RTCOMMODITY_RULE; }
@@ -1573,7 +1573,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_RTPREPARECOUNT
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTPREPARECOUNT
         {
             get { return _Modify_RTPREPARECOUNT; }
@@ -1607,7 +1607,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_RTPURCHASE_TAXPRICE
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTPURCHASE_TAXPRICE
         {
             get { return _Modify_RTPURCHASE_TAXPRICE; }
@@ -1641,7 +1641,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_RTPURCHASE_PRICE
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTPURCHASE_PRICE
         {
             get { return _Modify_RTPURCHASE_PRICE; }
@@ -1675,7 +1675,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// <summary>
         /// Modify_RTCOMMODITY_CODE
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTCOMMODITY_CODE
         {
             get { return _Modify_RTCOMMODITY_CODE; }

@@ -113,7 +113,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_PROMOTION_ID
 		{
 			get { return _Modify_PROMOTION_ID; }
@@ -141,7 +141,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 会员内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_MEMBERSHIP_IDS
 		{
 			get { return _Modify_MEMBERSHIP_IDS; }
@@ -168,7 +168,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 会员类型
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_MEMBERSHIP_TYPE
 		{
 			get { return _Modify_MEMBERSHIP_TYPE; }
@@ -196,7 +196,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 会员等级
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_MEMBERSHIP_LEVEL
 		{
 			get { return _Modify_MEMBERSHIP_LEVEL; }
@@ -224,7 +224,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 服务区
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_IDS
 		{
 			get { return _Modify_SERVERPART_IDS; }
@@ -252,7 +252,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 门店名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPARTSHOP_IDS
 		{
 			get { return _Modify_SERVERPARTSHOP_IDS; }
@@ -280,7 +280,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品类型
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITYTYPE_IDS
 		{
 			get { return _Modify_COMMODITYTYPE_IDS; }
@@ -308,7 +308,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_IDS
 		{
 			get { return _Modify_COMMODITY_IDS; }
@@ -336,7 +336,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 条件商品编码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_CONDITION_SKU
 		{
 			get { return _Modify_CONDITION_SKU; }
@@ -364,7 +364,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 促销开始时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SALESPROMOTE_STARTDATE
 		{
 			get { return _Modify_SALESPROMOTE_STARTDATE; }
@@ -392,7 +392,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 促销结束时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SALESPROMOTE_ENDDATE
 		{
 			get { return _Modify_SALESPROMOTE_ENDDATE; }
@@ -419,7 +419,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 促销类型
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SALESPROMOTE_TYPE
 		{
 			get { return _Modify_SALESPROMOTE_TYPE; }
@@ -446,7 +446,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 促销名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SALESPROMOTE_NAME
 		{
 			get { return _Modify_SALESPROMOTE_NAME; }
@@ -474,7 +474,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 促销起点金额
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_THRESHOLD_AMOUNT
 		{
 			get { return _Modify_THRESHOLD_AMOUNT; }
@@ -502,7 +502,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 折扣金额
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_DISCOUNT_RATE
 		{
 			get { return _Modify_DISCOUNT_RATE; }
@@ -530,7 +530,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 会员促销
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SALESPROMOTE_VIP
 		{
 			get { return _Modify_SALESPROMOTE_VIP; }
@@ -558,7 +558,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 促销状态
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SALESPROMOTE_STATE
 		{
 			get { return _Modify_SALESPROMOTE_STATE; }
@@ -586,7 +586,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 小票前缀
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_TICKET_PREFIX
 		{
 			get { return _Modify_TICKET_PREFIX; }
@@ -614,7 +614,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 操作人内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_ID
 		{
 			get { return _Modify_STAFF_ID; }
@@ -641,7 +641,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 操作人名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_NAME
 		{
 			get { return _Modify_STAFF_NAME; }
@@ -668,7 +668,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 操作时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_DATE
 		{
 			get { return _Modify_OPERATE_DATE; }
@@ -696,7 +696,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 备注
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SALESPROMOTE_DESC
 		{
 			get { return _Modify_SALESPROMOTE_DESC; }

@@ -137,7 +137,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                  /// The change flag is public and settable so a caller can clear it after saving or
                  /// force a field to be written; setting it does not touch the value.
                  /// </summary>
-                 [DataMember]
+                 [DataMember(Order = 1)]
                  public bool Modify_PURCHASE_ID
                  {
             	     get { return this._Modify_PURCHASE_ID;}
@@ -163,7 +163,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                              
             	     }
                  }
-                 [DataMember]
+                 [DataMember(Order = 1)]
                  public bool Modify_PURCHASE_CODE
                  {
             	     get { return this._Modify_PURCHASE_CODE;}
@@ -190,7 +190,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                              
             	     }
                  }
-                 [DataMember]
+                 [DataMember(Order = 1)]
                  public bool Modify_SERVERPARTSHOP_ID
                  {
             	     get { return this._Modify_SERVERPARTSHOP_ID;}
@@ -216,7 +216,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                              
             	     }
                  }
-                 [DataMember]
+                 [DataMember(Order = 1)]
                  public bool Modify_SERVERPARTSHOP_IDS
                  {
             	     get { return this._Modify_SERVERPARTSHOP_IDS;}
@@ -239,7 +239,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                              
             	     }
                  }
-                 [DataMember]
+                 [DataMember(Order = 1)]
                  public bool Modify_SHOPNAME
                  {
             	     get { return this._Modify_SHOPNAME;}
@@ -262,7 +262,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                              
             	     }
                  }
-                 [DataMember]
+                 [DataMember(Order = 1)]
                  public bool Modify_SERVERPART_ID
                  {
             	     get { return this._Modify_SERVERPART_ID;}
@@ -285,7 +285,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                              
             	     }
                  }
-                 [DataMember]
+                 [DataMember(Order = 1)]
                  public bool Modify_SERVERPART_IDS
                  {
             	     get { return this._Modify_SERVERPART_IDS;}
@@ -308,7 +308,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                              
             	     }
                  }
-                 [DataMember]
+                 [DataMember(Order = 1)]
                  public bool Modify_SERVERPART_NAME
                  {
             	     get { return this._Modify_SERVERPART_NAME;}
@@ -331,7 +331,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                              
             	     }
                  }
-                 [DataMember]
+                 [DataMember(Order = 1)]
                  public bool Modify_PURCHASE_PERSON
                  {
             	     get { return this._Modify_PURCHASE_PERSON;}
@@ -358,7 +358,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                              
             	     }
                  }
-                 [DataMember]
+                 [DataMember(Order = 1)]
                  public bool Modify_PURCHASE_DATE
                  {
             	     get { return this._Modify_PURCHASE_DATE;}
@@ -381,7 +381,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                              
             	     }
                  }
-                 [DataMember]
+                 [DataMember(Order = 1)]
                  public bool Modify_PURCHASE_PERSONTEL
                  {
             	     get { return this._Modify_PURCHASE_PERSONTEL;}
@@ -408,7 +408,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                              
             	     }
                  }
-                 [DataMember]
+                 [DataMember(Order = 1)]
                  public bool Modify_PURCHASE_TOTALCOUNT
                  {
             	     get { return this._Modify_PURCHASE_TOTALCOUNT;}
@@ -435,7 +435,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                              
             	     }
                  }
-                 [DataMember]
+                 [DataMember(Order = 1)]
                  public bool Modify_PURCHASE_AMOUNT
                  {
             	     get { return this._Modify_PURCHASE_AMOUNT;}
@@ -462,7 +462,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                              
             	     }
                  }
-                 [DataMember]
+                 [DataMember(Order = 1)]
                  public bool Modify_PURCHASE_PRICE
                  {
             	     get { return this._Modify_PURCHASE_PRICE;}
@@ -489,7 +489,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                              
             	     }
                  }
-                 [DataMember]
+                 [DataMember(Order = 1)]
                  public bool Modify_PURCHASE_STATE
                  {
             	     get { return this._Modify_PURCHASE_STATE;}
@@ -512,7 +512,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                              
             	     }
                  }
-                 [DataMember]
+                 [DataMember(Order = 1)]
                  public bool Modify_PURCHASE_DESC
                  {
             	     get { return this._Modify_PURCHASE_DESC;}
@@ -535,7 +535,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                              
             	     }
                  }
-                 [DataMember]
+                 [DataMember(Order = 1)]
                  public bool Modify_PURCHASE_BILLCODE
                  {
             	     get { return this._Modify_PURCHASE_BILLCODE;}
@@ -562,7 +562,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                              
             	     }
                  }
-                 [DataMember]
+                 [DataMember(Order = 1)]
                  public bool Modify_APPROVE_DATE
                  {
             	     get { return this._Modify_APPROVE_DATE;}
@@ -585,7 +585,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                              
             	     }
                  }
-                 [DataMember]
+                 [DataMember(Order = 1)]
                  public bool Modify_PASSPORT_GUID
                  {
             	     get { return this._Modify_PASSPORT_GUID;}
@@ -608,7 +608,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                              
             	     }
                  }
-                 [DataMember]
+                 [DataMember(Order = 1)]
                  public bool Modify_STAFF_NAME
                  {
             	     get { return this._Modify_STAFF_NAME;}
@@ -631,7 +631,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                              
             	     }
                  }
-                 [DataMember]
+                 [DataMember(Order = 1)]
                  public bool Modify_OPERATE_DATE
                  {
             	     get { return this._Modify_OPERATE_DATE;}
@@ -658,7 +658,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                              
             	     }
                  }
-                 [DataMember]
+                 [DataMember(Order = 1)]
                  public bool Modify_PURCHASE_TYPE
                  {
             	     get { return this._Modify_PURCHASE_TYPE;}
@@ -681,7 +681,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                              
             	     }
                  }
-                 [DataMember]
+                 [DataMember(Order = 1)]
                  public bool Modify_PURCHASE_PATTERN
                  {
             	     get { return this._Modify_PURCHASE_PATTERN;}
@@ -704,7 +704,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                              
             	     }
                  }
-                 [DataMember]
+                 [DataMember(Order = 1)]
                  public bool Modify_SERVERPART_CODE
                  {
             	     get { return this._Modify_SERVERPART_CODE;}
@@ -731,7 +731,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                              
             	     }
                  }
-                 [DataMember]
+                 [DataMember(Order = 1)]
                  public bool Modify_SUPPLIER_ID
                  {
             	     get { return this._Modify_SUPPLIER_ID;}
@@ -754,7 +754,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                              
             	     }
                  }
-                 [DataMember]
+                 [DataMember(Order = 1)]
                  public bool Modify_SUPPLIER_IDS
                  {
             	     get { return this._Modify_SUPPLIER_IDS;}
@@ -781,7 +781,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                              
             	     }
                  }
-                 [DataMember]
+                 [DataMember(Order = 1)]
                  public bool Modify_SUPPLIER_NAME
                  {
             	     get { return this._Modify_SUPPLIER_NAME;}

@@ -44,7 +44,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// This can be set directly so the caller can clear the flag after a save, or force a value
         /// to be written.
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURCHASETYPE
         {
             set
@@ -78,7 +78,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _PURCHASEDETAIL_DESC;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURCHASEDETAIL_DESC
         {
             set
@@ -109,7 +109,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _COMMODITY_CODE;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMMODITY_CODE
         {
             set
@@ -140,7 +140,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _COMMODITY_BARCODE;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMMODITY_BARCODE
         {
             set
@@ -176,7 +176,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _DUTY_PARAGRAPH;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DUTY_PARAGRAPH
         {
             set
@@ -207,7 +207,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _PURCHASE_SELLPRICE;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURCHASE_SELLPRICE
         {
             set
@@ -238,7 +238,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _PURCHASE_TAXSELLPRICE;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURCHASE_TAXSELLPRICE
         {
             set
@@ -269,7 +269,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _PURCHASE_TOTALAMOUNT;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURCHASE_TOTALAMOUNT
         {
             set
@@ -300,7 +300,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _RETAIL_DUTY;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RETAIL_DUTY
         {
             set
@@ -331,7 +331,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _SELL_AVERAGEPRICE;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SELL_AVERAGEPRICE
         {
             set
@@ -362,7 +362,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _SUPPLIER_ID;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_ID
         {
             set
@@ -393,7 +393,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _SUPPLIER_NAME;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_NAME
         {
             set
@@ -424,7 +424,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _LAST_COUNT;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_LAST_COUNT
         {
             set
@@ -455,7 +455,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _STORAGE_STATE;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STORAGE_STATE
         {
             set
@@ -486,7 +486,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _SERVERPART_NAME;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPART_NAME
         {
             set
@@ -517,7 +517,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _SHOPNAME;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SHOPNAME
         {
             set
@@ -548,7 +548,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _PURCHASE_TOTALCOUNT;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURCHASE_TOTALCOUNT
         {
             set
@@ -638,7 +638,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// Changing the number through PURCHASEDETAIL_ID_Encrypt does not touch this flag. Set it
         /// by hand if that change must be saved.
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURCHASEDETAIL_ID
         {
             set
@@ -669,7 +669,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _COMMODITY_ID;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMMODITY_ID
         {
             set
@@ -700,7 +700,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _COMMODITY_NAME;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMMODITY_NAME
         {
             set
@@ -731,7 +731,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _SERVERPARTSHOP_ID;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPARTSHOP_ID
         {
             set
@@ -762,7 +762,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _SERVERPART_ID;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPART_ID
         {
             set
@@ -797,7 +797,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _UNIT;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_UNIT
         {
             set
@@ -828,7 +828,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _UNITCOUNT;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_UNITCOUNT
         {
             set
@@ -859,7 +859,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _PURCHASE_COUNT;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURCHASE_COUNT
         {
             set
@@ -890,7 +890,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _PURCHASE_TAXPRICE;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURCHASE_TAXPRICE
         {
             set
@@ -921,7 +921,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _PURCHASE_PRICE;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURCHASE_PRICE
         {
             set
@@ -952,7 +952,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _PURCHASE_TOTALPRICE;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURCHASE_TOTALPRICE
         {
             set
@@ -983,7 +983,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _SUPPORT_PRICE;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPORT_PRICE
         {
             set
@@ -1014,7 +1014,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _COMMODITY_RULE;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMMODITY_RULE
         {
             set
@@ -1045,7 +1045,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _COMMODITY_WEIGHT;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMMODITY_WEIGHT
         {
             set
@@ -1080,7 +1080,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 return _PURCHASE_ID;
             }
         } 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURCHASE_ID
         {
             set

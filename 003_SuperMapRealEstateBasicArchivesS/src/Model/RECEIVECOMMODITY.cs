@@ -164,7 +164,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// Public so a caller can reset the flag after saving, or force it true to write a value
         /// that did not change.
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVECOMMODITY_ID
         {
             get
@@ -202,7 +202,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPARTSTOCK_ID
         {
             get
@@ -234,7 +234,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SALESTOREPROINST_ID
         {
             get
@@ -271,7 +271,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMMODITY_NAME
         {
             get
@@ -301,7 +301,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMMODITY_CODE
         {
             get
@@ -331,7 +331,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMMODITY_BARCODE
         {
             get
@@ -369,7 +369,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVE_COUNT
         {
             get
@@ -401,7 +401,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMMODITY_ID
         {
             get
@@ -440,7 +440,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVE_DATE
         {
             get
@@ -472,7 +472,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_ID
         {
             get
@@ -510,7 +510,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURCHASE_TAXPRICE
         {
             get
@@ -542,7 +542,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURCHASE_PRICE
         {
             get
@@ -577,7 +577,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVETAXPRICE
         {
             get
@@ -609,7 +609,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVEPRICE
         {
             get
@@ -639,7 +639,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVE_DESC
         {
             get
@@ -675,7 +675,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVE_SELLPRICE
         {
             get
@@ -707,7 +707,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVE_SELLTAXPRICE
         {
             get
@@ -743,7 +743,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SELLPRICE
         {
             get
@@ -775,7 +775,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SELLTAXPRICE
         {
             get
@@ -811,7 +811,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPART_ID
         {
             get
@@ -841,7 +841,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPART_NAME
         {
             get
@@ -876,7 +876,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPARTSHOP_ID
         {
             get
@@ -906,7 +906,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SHOPNAME
         {
             get
@@ -940,7 +940,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_NAME
         {
             get
@@ -978,7 +978,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DUTY_PARAGRAPH
         {
             get
@@ -1014,7 +1014,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTCOMMODITY_ID
         {
             get
@@ -1044,7 +1044,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTCOMMODITY_NAME
         {
             get
@@ -1074,7 +1074,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTCOMMODITY_BARCODE
         {
             get
@@ -1104,7 +1104,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTCOMMODITY_RULE
         {
             get
@@ -1142,7 +1142,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTRECEIVE_COUNT
         {
             get
@@ -1178,7 +1178,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTPURCHASE_TAXPRICE
         {
             get
@@ -1210,7 +1210,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTPURCHASE_PRICE
         {
             get
@@ -1244,7 +1244,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RTCOMMODITY_CODE
         {
             get

@@ -41,7 +41,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 流程状态已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_ISSTORAGE
 		{
 			get
@@ -136,7 +136,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// ID已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_RECEIVEDETAILSERVERPART_ID
 		{
 			get
@@ -175,7 +175,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 入库单主表ID已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_RECEIVESERVERPART_ID
 		{
 			get
@@ -217,7 +217,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 商品名称已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_COMMODITY_NAME
 		{
 			get
@@ -256,7 +256,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 商品ID已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_COMMODITY_ID
 		{
 			get
@@ -295,7 +295,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 商品编号已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_COMMODITY_CODE
 		{
 			get
@@ -334,7 +334,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 条形码已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_COMMODITY_BARCODE
 		{
 			get
@@ -375,7 +375,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 单位已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_UNIT
 		{
 			get
@@ -417,7 +417,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 商品数量已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_UNITCOUNT
 		{
 			get
@@ -458,7 +458,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 发货数量已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_DELIVERCOUNT
 		{
 			get
@@ -500,7 +500,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 采购税后价已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_PURCHASE_TAXPRICE
 		{
 			get
@@ -539,7 +539,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 采购价已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_PURCHASE_PRICE
 		{
 			get
@@ -580,7 +580,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 入库合计金额已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_RECEIVE_TOTALPRICE
 		{
 			get
@@ -619,7 +619,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 厂家补贴单价已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_SUPPORT_PRICE
 		{
 			get
@@ -658,7 +658,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 规格型号已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_COMMODITY_RULE
 		{
 			get
@@ -697,7 +697,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 商品重量已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_COMMODITY_WEIGHT
 		{
 			get
@@ -738,7 +738,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 供应商ID已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_SUPPLIER_ID
 		{
 			get
@@ -777,7 +777,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 描述已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_CENRECEIVEDETAIL_DESC
 		{
 			get
@@ -818,7 +818,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 税率已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_DUTY_PARAGRAPH
 		{
 			get
@@ -857,7 +857,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 零售价已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_PURCHASE_SELLPRICE
 		{
 			get
@@ -896,7 +896,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 零售税后价已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_PURCHASE_TAXSELLPRICE
 		{
 			get
@@ -937,7 +937,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 合计零售金额已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_RECEIVE_TOTALAMOUNT
 		{
 			get
@@ -976,7 +976,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 零售税率已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_RETAIL_DUTY
 		{
 			get
@@ -1015,7 +1015,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 销售均价已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_SELL_AVERAGEPRICE
 		{
 			get
@@ -1054,7 +1054,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 供应商名称已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_SUPPLIER_NAME
 		{
 			get
@@ -1096,7 +1096,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 生产日期已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_PRODUCTION_DATE
 		{
 			get
@@ -1137,7 +1137,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 保质期(月)已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_GUARANTEE_MONTHS
 		{
 			get
@@ -1179,7 +1179,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 到期提醒时间已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_REMINDER_DATE
 		{
 			get
@@ -1218,7 +1218,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 工服ID已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_SERVERPART_ID
 		{
 			get
@@ -1259,7 +1259,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 工服编号已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_SERVERPART_NAME
 		{
 			get
@@ -1300,7 +1300,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 商品类型（工服）已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_SERVERPARTSHOP_ID
 		{
 			get
@@ -1341,7 +1341,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
         /// 商品类型（工服）已修改
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public bool Modify_SHOPNAME
 		{
 			get

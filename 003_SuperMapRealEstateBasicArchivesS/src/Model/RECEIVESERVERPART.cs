@@ -142,7 +142,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
         /// Change flag for the record ID. It has a public setter, so callers can clear it after
         /// saving or force it on. The property setters only ever set it to true.
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVESERVERPART_ID
         {
             get { return _Modify_RECEIVESERVERPART_ID; }
@@ -166,7 +166,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DELIVERSERVERPART_ID
         {
             get { return _Modify_DELIVERSERVERPART_ID; }
@@ -187,7 +187,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURCHASE_ID
         {
             get { return _Modify_PURCHASE_ID; }
@@ -208,7 +208,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPART_ID
         {
             get { return _Modify_SERVERPART_ID; }
@@ -229,7 +229,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPARTSHOP_ID
         {
             get { return _Modify_SERVERPARTSHOP_ID; }
@@ -252,7 +252,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVECENTER_DATE
         {
             get { return _Modify_RECEIVECENTER_DATE; }
@@ -276,7 +276,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVECENTER_PERSON
         {
             get { return _Modify_RECEIVECENTER_PERSON; }
@@ -297,7 +297,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVECENTER_CODE
         {
             get { return _Modify_RECEIVECENTER_CODE; }
@@ -318,7 +318,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVESERVERPART_DESC
         {
             get { return _Modify_RECEIVESERVERPART_DESC; }
@@ -339,7 +339,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_ID
         {
             get { return _Modify_SUPPLIER_ID; }
@@ -363,7 +363,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_IDS
         {
             get { return _Modify_SUPPLIER_IDS; }
@@ -384,7 +384,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SUPPLIER_NAME
         {
             get { return _Modify_SUPPLIER_NAME; }
@@ -405,7 +405,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVECENTER_STATE
         {
             get { return _Modify_RECEIVECENTER_STATE; }
@@ -426,7 +426,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_ID
         {
             get { return _Modify_STAFF_ID; }
@@ -447,7 +447,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_NAME
         {
             get { return _Modify_STAFF_NAME; }
@@ -471,7 +471,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVE_TOTALPRICE
         {
             get { return _Modify_RECEIVE_TOTALPRICE; }
@@ -492,7 +492,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVE_TOTALAMOUNT
         {
             get { return _Modify_RECEIVE_TOTALAMOUNT; }
@@ -513,7 +513,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVE_TOTALCOUNT
         {
             get { return _Modify_RECEIVE_TOTALCOUNT; }
@@ -534,7 +534,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURCHASE_CODE
         {
             get { return _Modify_PURCHASE_CODE; }
@@ -555,7 +555,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURCHASE_DATE
         {
             get { return _Modify_PURCHASE_DATE; }
@@ -576,7 +576,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURCHASE_TYPE
         {
             get { return _Modify_PURCHASE_TYPE; }
@@ -597,7 +597,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DELIVER_CODE
         {
             get { return _Modify_DELIVER_CODE; }
@@ -620,7 +620,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPART_IDS
         {
             get { return _Modify_SERVERPART_IDS; }
@@ -641,7 +641,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPART_NAME
         {
             get { return _Modify_SERVERPART_NAME; }
@@ -664,7 +664,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPARTSHOP_IDS
         {
             get { return _Modify_SERVERPARTSHOP_IDS; }
@@ -685,7 +685,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SHOPNAME
         {
             get { return _Modify_SHOPNAME; }
@@ -706,7 +706,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
         }
 
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             get { return _Modify_OPERATE_DATE; }

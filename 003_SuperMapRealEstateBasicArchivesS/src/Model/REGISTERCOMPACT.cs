@@ -211,7 +211,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_REGISTERCOMPACT_ID
 		{
 			get { return _Modify_REGISTERCOMPACT_ID; }
@@ -239,7 +239,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 审核时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_APPROVEDDATE
 		{
 			get { return _Modify_APPROVEDDATE; }
@@ -267,7 +267,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 说明
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMPACT_DESC
 		{
 			get { return _Modify_COMPACT_DESC; }
@@ -294,7 +294,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 合同编号
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMPACT_CODE
 		{
 			get { return _Modify_COMPACT_CODE; }
@@ -321,7 +321,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 装修期开始日期
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_DECORATE_STARTDATE
 		{
 			get { return _Modify_DECORATE_STARTDATE; }
@@ -348,7 +348,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 装修期结束日期
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_DECORATE_ENDDATE
 		{
 			get { return _Modify_DECORATE_ENDDATE; }
@@ -376,7 +376,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 工程保修期限
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_REPAIR_TIME
 		{
 			get { return _Modify_REPAIR_TIME; }
@@ -404,7 +404,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 合同类型
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMPACT_TYPE
 		{
 			get { return _Modify_COMPACT_TYPE; }
@@ -431,7 +431,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 合同名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMPACT_NAME
 		{
 			get { return _Modify_COMPACT_NAME; }
@@ -459,7 +459,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 经营模式
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_ISFORMAT
 		{
 			get { return _Modify_ISFORMAT; }
@@ -487,7 +487,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 甲方
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_FIRSTPART_NAME
 		{
 			get { return _Modify_FIRSTPART_NAME; }
@@ -515,7 +515,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 甲方联系电话
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_FIRSTPART_TEL
 		{
 			get { return _Modify_FIRSTPART_TEL; }
@@ -543,7 +543,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 甲方联系手机
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_FIRSTPART_MOBILE
 		{
 			get { return _Modify_FIRSTPART_MOBILE; }
@@ -571,7 +571,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 甲方代理人
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_FIRSTPART_AGENT
 		{
 			get { return _Modify_FIRSTPART_AGENT; }
@@ -599,7 +599,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 甲方义务人
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_FIRSTPART_OBLIGOR
 		{
 			get { return _Modify_FIRSTPART_OBLIGOR; }
@@ -626,7 +626,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 甲方联系人
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_FIRSTPART_LINKMAN
 		{
 			get { return _Modify_FIRSTPART_LINKMAN; }
@@ -654,7 +654,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 甲方联系地址
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_FIRSTPART_ADDRESS
 		{
 			get { return _Modify_FIRSTPART_ADDRESS; }
@@ -681,7 +681,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 承办单位
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_ORGANIZER
 		{
 			get { return _Modify_ORGANIZER; }
@@ -709,7 +709,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 联系电话
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_ORGANIZER_TEL
 		{
 			get { return _Modify_ORGANIZER_TEL; }
@@ -736,7 +736,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 联系人
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_ORGANIZER_LINKMAN
 		{
 			get { return _Modify_ORGANIZER_LINKMAN; }
@@ -764,7 +764,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 联系手机
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_ORGANIZER_MOBILE
 		{
 			get { return _Modify_ORGANIZER_MOBILE; }
@@ -792,7 +792,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 乙方
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SECONDPART_NAME
 		{
 			get { return _Modify_SECONDPART_NAME; }
@@ -820,7 +820,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 乙方联系电话
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SECONDPART_TEL
 		{
 			get { return _Modify_SECONDPART_TEL; }
@@ -848,7 +848,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 乙方联系手机
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SECONDPART_MOBILE
 		{
 			get { return _Modify_SECONDPART_MOBILE; }
@@ -876,7 +876,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 乙方代理人
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SECONDPART_AGENT
 		{
 			get { return _Modify_SECONDPART_AGENT; }
@@ -904,7 +904,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 乙方义务人
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SECONDPART_OBLIGOR
 		{
 			get { return _Modify_SECONDPART_OBLIGOR; }
@@ -932,7 +932,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 上传时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_UPLOADDATE
 		{
 			get { return _Modify_UPLOADDATE; }
@@ -959,7 +959,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 安全风险抵押金
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SAFETYRISKMORTGAGE
 		{
 			get { return _Modify_SAFETYRISKMORTGAGE; }
@@ -986,7 +986,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 到账日期
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SAFETYRISKMORTGAGE_STARTDATE
 		{
 			get { return _Modify_SAFETYRISKMORTGAGE_STARTDATE; }
@@ -1014,7 +1014,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 第三方
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_THREEPART_NAME
 		{
 			get { return _Modify_THREEPART_NAME; }
@@ -1042,7 +1042,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 第三方联系电话
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_THREEPART_TEL
 		{
 			get { return _Modify_THREEPART_TEL; }
@@ -1070,7 +1070,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 第三方联系人
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_THREEPART_MOBILE
 		{
 			get { return _Modify_THREEPART_MOBILE; }
@@ -1098,7 +1098,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 第三方联系地址
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_THREEPART_ADDRESS
 		{
 			get { return _Modify_THREEPART_ADDRESS; }
@@ -1126,7 +1126,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 第三方联系人
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_THREEPART_LINKMAN
 		{
 			get { return _Modify_THREEPART_LINKMAN; }
@@ -1154,7 +1154,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 用户
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_USER_ID
 		{
 			get { return _Modify_USER_ID; }
@@ -1182,7 +1182,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 服务区
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_ID
 		{
 			get { return _Modify_SERVERPART_ID; }
@@ -1210,7 +1210,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 合同金额
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMPACT_AMOUNT
 		{
 			get { return _Modify_COMPACT_AMOUNT; }
@@ -1238,7 +1238,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 合同提成额
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMPACT_ROYALTY
 		{
 			get { return _Modify_COMPACT_ROYALTY; }
@@ -1266,7 +1266,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 提成比例
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_GUARANTEERATIO
 		{
 			get { return _Modify_GUARANTEERATIO; }
@@ -1294,7 +1294,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 上传人姓名
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_PASSPORT_NAME
 		{
 			get { return _Modify_PASSPORT_NAME; }
@@ -1322,7 +1322,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 服务区名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_NAME
 		{
 			get { return _Modify_SERVERPART_NAME; }
@@ -1350,7 +1350,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 区域名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_REGION_PART
 		{
 			get { return _Modify_REGION_PART; }
@@ -1378,7 +1378,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 经营面积
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATING_AREA
 		{
 			get { return _Modify_OPERATING_AREA; }
@@ -1406,7 +1406,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 经营场地
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATING_SITE
 		{
 			get { return _Modify_OPERATING_SITE; }
@@ -1434,7 +1434,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 经营范围
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATING_SCOPE
 		{
 			get { return _Modify_OPERATING_SCOPE; }
@@ -1462,7 +1462,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 水费
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_WATER_CHARGE
 		{
 			get { return _Modify_WATER_CHARGE; }
@@ -1490,7 +1490,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 电费
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_ELECTRICITY_FEES
 		{
 			get { return _Modify_ELECTRICITY_FEES; }
@@ -1517,7 +1517,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 其他费用
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_OTHER_SCHARGE
 		{
 			get { return _Modify_OTHER_SCHARGE; }
@@ -1545,7 +1545,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 评审合同内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_PROINSTCOMPACT_ID
 		{
 			get { return _Modify_PROINSTCOMPACT_ID; }
@@ -1572,7 +1572,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 合同状态
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMPACT_STATE
 		{
 			get { return _Modify_COMPACT_STATE; }
@@ -1600,7 +1600,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 所属区域
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPARTREGION
 		{
 			get { return _Modify_SERVERPARTREGION; }
@@ -1628,7 +1628,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 占用面积
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_FLOORSPACE
 		{
 			get { return _Modify_FLOORSPACE; }
@@ -1655,7 +1655,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 招商依据
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMPACT_BASIS
 		{
 			get { return _Modify_COMPACT_BASIS; }
@@ -1683,7 +1683,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 结算模式（1000：营收回款；2000：资金返款；3000：月度付款；4000：季度付款；5000：年度付款）
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SETTLEMENT_MODES
 		{
 			get { return _Modify_SETTLEMENT_MODES; }
@@ -1711,7 +1711,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 结算人
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_RECKONER_NAME
 		{
 			get { return _Modify_RECKONER_NAME; }
@@ -1739,7 +1739,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 主合同内码（若当前是补充合同，则需要关联主合同）
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_REGISTERCOMPACT_HOSTID
 		{
 			get { return _Modify_REGISTERCOMPACT_HOSTID; }
@@ -1767,7 +1767,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 乙方联系人
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SECONDPART_LINKMAN
 		{
 			get { return _Modify_SECONDPART_LINKMAN; }
@@ -1795,7 +1795,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 乙方联系地址
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SECONDPART_ADDRESS
 		{
 			get { return _Modify_SECONDPART_ADDRESS; }
@@ -1822,7 +1822,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 创建时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_CREATEDATE
 		{
 			get { return _Modify_CREATEDATE; }
@@ -1850,7 +1850,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 修改时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_MODIFYDATE
 		{
 			get { return _Modify_MODIFYDATE; }
@@ -1878,7 +1878,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 到账日期
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SECURITYDEPOSIT_STARTDATE
 		{
 			get { return _Modify_SECURITYDEPOSIT_STARTDATE; }
@@ -1906,7 +1906,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 退还日期
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SECURITYDEPOSIT_ENDDATE
 		{
 			get { return _Modify_SECURITYDEPOSIT_ENDDATE; }
@@ -1934,7 +1934,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 开始时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMPACT_STARTDATE
 		{
 			get { return _Modify_COMPACT_STARTDATE; }
@@ -1961,7 +1961,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 结束时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMPACT_ENDDATE
 		{
 			get { return _Modify_COMPACT_ENDDATE; }
@@ -1989,7 +1989,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 合同到账日期
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMPACT_ACCOUNTDATE
 		{
 			get { return _Modify_COMPACT_ACCOUNTDATE; }
@@ -2017,7 +2017,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 合同期限(年)
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_DURATION
 		{
 			get { return _Modify_DURATION; }
@@ -2044,7 +2044,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 合同期限(天)
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_DURATIONDAY
 		{
 			get { return _Modify_DURATIONDAY; }
@@ -2072,7 +2072,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 履约保证金
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SECURITYDEPOSIT
 		{
 			get { return _Modify_SECURITYDEPOSIT; }
@@ -2099,7 +2099,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 合同类型细项(1000：经营主合同，2000：经营补充协议，3000：结算模式变更)
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMPACT_DETAILS
 		{
 			get { return _Modify_COMPACT_DETAILS; }
@@ -2126,7 +2126,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 退还日期
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SAFETYRISKMORTGAGE_ENDDATE
 		{
 			get { return _Modify_SAFETYRISKMORTGAGE_ENDDATE; }
@@ -2153,7 +2153,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 合同特别说明
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMPACT_DPDESC
 		{
 			get { return _Modify_COMPACT_DPDESC; }

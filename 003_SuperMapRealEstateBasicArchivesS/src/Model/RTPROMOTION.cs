@@ -85,7 +85,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_RTPROMOTION_ID
 		{
 			get { return _Modify_RTPROMOTION_ID; }
@@ -113,7 +113,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 促销内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_PROMOTION_ID
 		{
 			get { return _Modify_PROMOTION_ID; }
@@ -141,7 +141,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 数据类型(1000:促销商品,2000:条件商品)
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_DATA_TYPE
 		{
 			get { return _Modify_DATA_TYPE; }
@@ -169,7 +169,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商品内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_ID
 		{
 			get { return _Modify_COMMODITY_ID; }
@@ -196,7 +196,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 促销价格
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_PROMOTION_PRICE
 		{
 			get { return _Modify_PROMOTION_PRICE; }
@@ -223,7 +223,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 会员价格
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_MEMBERPRICE
 		{
 			get { return _Modify_COMMODITY_MEMBERPRICE; }
@@ -250,7 +250,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 操作时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_DATE
 		{
 			get { return _Modify_OPERATE_DATE; }
@@ -277,7 +277,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 备注
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_RTPROMOTION_DESC
 		{
 			get { return _Modify_RTPROMOTION_DESC; }

@@ -153,7 +153,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_ID
 		{
 			get { return _Modify_SERVERPART_ID; }
@@ -181,7 +181,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 服务区名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_NAME
 		{
 			get { return _Modify_SERVERPART_NAME; }
@@ -209,7 +209,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 服务区地址
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_ADDRESS
 		{
 			get { return _Modify_SERVERPART_ADDRESS; }
@@ -237,7 +237,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 服务区索引
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_INDEX
 		{
 			get { return _Modify_SERVERPART_INDEX; }
@@ -265,7 +265,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 服务区所在高速路
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_EXPRESSWAY_NAME
 		{
 			get { return _Modify_EXPRESSWAY_NAME; }
@@ -293,7 +293,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商家服务数
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SELLERCOUNT
 		{
 			get { return _Modify_SELLERCOUNT; }
@@ -321,7 +321,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 服务区面积
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_AREA
 		{
 			get { return _Modify_SERVERPART_AREA; }
@@ -349,7 +349,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 服务区坐标X
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_X
 		{
 			get { return _Modify_SERVERPART_X; }
@@ -377,7 +377,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 服务区坐标Y
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_Y
 		{
 			get { return _Modify_SERVERPART_Y; }
@@ -404,7 +404,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 服务区电话号码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_TEL
 		{
 			get { return _Modify_SERVERPART_TEL; }
@@ -432,7 +432,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 服务区说明
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_INFO
 		{
 			get { return _Modify_SERVERPART_INFO; }
@@ -460,7 +460,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 省份编码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_PROVINCE_CODE
 		{
 			get { return _Modify_PROVINCE_CODE; }
@@ -488,7 +488,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 城市编码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_CITY_CODE
 		{
 			get { return _Modify_CITY_CODE; }
@@ -516,7 +516,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 区县编码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COUNTY_CODE
 		{
 			get { return _Modify_COUNTY_CODE; }
@@ -543,7 +543,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 服务区编码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_CODE
 		{
 			get { return _Modify_SERVERPART_CODE; }
@@ -571,7 +571,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 枚举内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_FIELDENUM_ID
 		{
 			get { return _Modify_FIELDENUM_ID; }
@@ -599,7 +599,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 服务区IP地址描述
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_IPADDRESS
 		{
 			get { return _Modify_SERVERPART_IPADDRESS; }
@@ -626,7 +626,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 服务区类型
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_TYPE
 		{
 			get { return _Modify_SERVERPART_TYPE; }
@@ -654,7 +654,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 日均入区车辆
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_DAYINCAR
 		{
 			get { return _Modify_DAYINCAR; }
@@ -682,7 +682,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 入区车辆客货比例
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_HKBL
 		{
 			get { return _Modify_HKBL; }
@@ -710,7 +710,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 开业时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_STARTDATE
 		{
 			get { return _Modify_STARTDATE; }
@@ -737,7 +737,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 所属公司
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_OWNEDCOMPANY
 		{
 			get { return _Modify_OWNEDCOMPANY; }
@@ -765,7 +765,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 占地面积
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_FLOORAREA
 		{
 			get { return _Modify_FLOORAREA; }
@@ -793,7 +793,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 经营面积
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_BUSINESSAREA
 		{
 			get { return _Modify_BUSINESSAREA; }
@@ -821,7 +821,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 公共区域面积
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SHAREAREA
 		{
 			get { return _Modify_SHAREAREA; }
@@ -849,7 +849,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 车位数
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_TOTALPARKING
 		{
 			get { return _Modify_TOTALPARKING; }
@@ -876,7 +876,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 收银机信息
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_MACHINECOUNT
 		{
 			get { return _Modify_MACHINECOUNT; }
@@ -904,7 +904,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 仓库信息
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_WAREHOUSEINFO
 		{
 			get { return _Modify_WAREHOUSEINFO; }
@@ -931,7 +931,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 管理公司
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_MANAGERCOMPANY
 		{
 			get { return _Modify_MANAGERCOMPANY; }
@@ -958,7 +958,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 服务区简称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SHORTNAME
 		{
 			get { return _Modify_SHORTNAME; }
@@ -985,7 +985,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 附属管辖内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_REGIONTYPE_ID
 		{
 			get { return _Modify_REGIONTYPE_ID; }
@@ -1013,7 +1013,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 统计类型(1000：正式，2000：测试，3000：替代)
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_STATISTIC_TYPE
 		{
 			get { return _Modify_STATISTIC_TYPE; }
@@ -1041,7 +1041,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 省份名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_PROVINCE_NAME
 		{
 			get { return _Modify_PROVINCE_NAME; }
@@ -1069,7 +1069,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 归属区域内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SPREGIONTYPE_ID
 		{
 			get { return _Modify_SPREGIONTYPE_ID; }
@@ -1096,7 +1096,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 归属区域名字
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SPREGIONTYPE_NAME
 		{
 			get { return _Modify_SPREGIONTYPE_NAME; }
@@ -1123,7 +1123,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 归属区域索引
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SPREGIONTYPE_INDEX
 		{
 			get { return _Modify_SPREGIONTYPE_INDEX; }
@@ -1150,7 +1150,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 附属管辖名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_REGIONTYPE_NAME
 		{
 			get { return _Modify_REGIONTYPE_NAME; }
@@ -1177,7 +1177,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 站点类型(1000：服务区、2000：加油站，3000：单位部门)
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_STATISTICS_TYPE
 		{
 			get { return _Modify_STATISTICS_TYPE; }
@@ -1204,7 +1204,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 操作员内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_ID
 		{
 			get { return _Modify_STAFF_ID; }
@@ -1231,7 +1231,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 操作人员
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_NAME
 		{
 			get { return _Modify_STAFF_NAME; }
@@ -1258,7 +1258,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 操作时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_DATE
 		{
 			get { return _Modify_OPERATE_DATE; }
@@ -1285,7 +1285,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 服务区介绍
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_DESC
 		{
 			get { return _Modify_SERVERPART_DESC; }

@@ -175,7 +175,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPARTSHOP_ID
 		{
 			get { return _Modify_SERVERPARTSHOP_ID; }
@@ -203,7 +203,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 服务区编码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_CODE
 		{
 			get { return _Modify_SERVERPART_CODE; }
@@ -231,7 +231,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 是否记录优惠折扣(0：不记异常稽核；1：记录异常稽核)
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_RECORD_DISCOUNT
 		{
 			get { return _Modify_RECORD_DISCOUNT; }
@@ -259,7 +259,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 业主单位内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_OWNERUNIT_ID
 		{
 			get { return _Modify_OWNERUNIT_ID; }
@@ -287,7 +287,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 业主单位名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_OWNERUNIT_NAME
 		{
 			get { return _Modify_OWNERUNIT_NAME; }
@@ -314,7 +314,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 是否纳入营收【每日营收推送中是否展示该门店的营收数据】(0：否；1：是)
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_REVENUE_INCLUDE
 		{
 			get { return _Modify_REVENUE_INCLUDE; }
@@ -341,7 +341,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 传输类型(0：收银系统；1：扫码传输【商户通过扫固定二维码上传数据】；2：接口传输【第三方营收数据通过接口上传至综管平台】)
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_TRANSFER_TYPE
 		{
 			get { return _Modify_TRANSFER_TYPE; }
@@ -368,7 +368,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 审批模式(0：商品数据无需业主审批监管；1：商品数据需业主审批监管后生效；2：商品数据先生效业主再做监管)
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_APPROVAL_TYPE
 		{
 			get { return _Modify_APPROVAL_TYPE; }
@@ -395,7 +395,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 综管平台-进销存模式(0：否；1：是)
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_INSALES_TYPE
 		{
 			get { return _Modify_INSALES_TYPE; }
@@ -423,7 +423,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 行业名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SHOPTRADE
 		{
 			get { return _Modify_SHOPTRADE; }
@@ -451,7 +451,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 门店名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SHOPNAME
 		{
 			get { return _Modify_SHOPNAME; }
@@ -478,7 +478,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 门店简称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SHOPSHORTNAME
 		{
 			get { return _Modify_SHOPSHORTNAME; }
@@ -506,7 +506,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 否有效
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_ISVALID
 		{
 			get { return _Modify_ISVALID; }
@@ -534,7 +534,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 顺序
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPARTSHOP_INDEX
 		{
 			get { return _Modify_SERVERPARTSHOP_INDEX; }
@@ -562,7 +562,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 最高领导人
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_TOPPERSON
 		{
 			get { return _Modify_TOPPERSON; }
@@ -590,7 +590,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 领导人电话
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_TOPPERSON_MOBILE
 		{
 			get { return _Modify_TOPPERSON_MOBILE; }
@@ -618,7 +618,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 联系人
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_LINKMAN
 		{
 			get { return _Modify_LINKMAN; }
@@ -646,7 +646,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 联系人电话
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_LINKMAN_MOBILE
 		{
 			get { return _Modify_LINKMAN_MOBILE; }
@@ -673,7 +673,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 服务区
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_ID
 		{
 			get { return _Modify_SERVERPART_ID; }
@@ -701,7 +701,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 所属区域
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SHOPREGION
 		{
 			get { return _Modify_SHOPREGION; }
@@ -729,7 +729,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 合作商户平台-仓储物资模式(0：否；1：是)
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_STOREHOUSE_TYPE
 		{
 			get { return _Modify_STOREHOUSE_TYPE; }
@@ -757,7 +757,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 是否接受统一定价管理(0：否；1：是)
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_UNIFORMMANAGE_TYPE
 		{
 			get { return _Modify_UNIFORMMANAGE_TYPE; }
@@ -785,7 +785,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 是否上传稽核数据(0：否；1：是)
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_AUDIT_UPLOADSTATE
 		{
 			get { return _Modify_AUDIT_UPLOADSTATE; }
@@ -813,7 +813,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 是否上传营收数据(0：否；1：是)
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_REVENUE_UPLOADSTATE
 		{
 			get { return _Modify_REVENUE_UPLOADSTATE; }
@@ -841,7 +841,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 销售数量上限(是否存在销售数量异常的条件)
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SALECOUNT_LIMIT
 		{
 			get { return _Modify_SALECOUNT_LIMIT; }
@@ -869,7 +869,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 销售金额上限(是否存在销售金额异常的条件)
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SALEAMOUNT_LIMIT
 		{
 			get { return _Modify_SALEAMOUNT_LIMIT; }
@@ -897,7 +897,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 门店编码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SHOPCODE
 		{
 			get { return _Modify_SHOPCODE; }
@@ -925,7 +925,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 提成比例
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_ROYALTYRATE
 		{
 			get { return _Modify_ROYALTYRATE; }
@@ -953,7 +953,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 经营单位
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_BUSINESS_UNIT
 		{
 			get { return _Modify_BUSINESS_UNIT; }
@@ -981,7 +981,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 开始经营时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_BUSINESS_DATE
 		{
 			get { return _Modify_BUSINESS_DATE; }
@@ -1009,7 +1009,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 经营时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_BUS_STARTDATE
 		{
 			get { return _Modify_BUS_STARTDATE; }
@@ -1037,7 +1037,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 经营面积
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_BUSINESSAREA
 		{
 			get { return _Modify_BUSINESSAREA; }
@@ -1065,7 +1065,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 结算方式
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SETTLINGACCOUNTS
 		{
 			get { return _Modify_SETTLINGACCOUNTS; }
@@ -1093,7 +1093,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商户内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SELLER_ID
 		{
 			get { return _Modify_SELLER_ID; }
@@ -1121,7 +1121,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 经营模式(1000：自营，2000：合作经营，3000：固定租金，4000：展销)
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_BUSINESS_TYPE
 		{
 			get { return _Modify_BUSINESS_TYPE; }
@@ -1149,7 +1149,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 经营状态(1000：正常，2000：暂停，3000：关闭)
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_BUSINESS_STATE
 		{
 			get { return _Modify_BUSINESS_STATE; }
@@ -1177,7 +1177,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 经营区域(1000：服务区，2000：加油站)
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_BUSINESS_REGION
 		{
 			get { return _Modify_BUSINESS_REGION; }
@@ -1204,7 +1204,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 经营性质(1000：油炸，2000：非油炸)
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_BUSINESS_NATURE
 		{
 			get { return _Modify_BUSINESS_NATURE; }
@@ -1232,7 +1232,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 统计类型(1000：正式，2000：测试，3000：替代)
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_STATISTIC_TYPE
 		{
 			get { return _Modify_STATISTIC_TYPE; }
@@ -1259,7 +1259,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 停业时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_BUSINESS_ENDDATE
 		{
 			get { return _Modify_BUSINESS_ENDDATE; }
@@ -1287,7 +1287,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 合同内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_REGISTERCOMPACT_ID
 		{
 			get { return _Modify_REGISTERCOMPACT_ID; }
@@ -1315,7 +1315,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 服务区名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_NAME
 		{
 			get { return _Modify_SERVERPART_NAME; }
@@ -1343,7 +1343,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 经营品牌
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_BUSINESS_BRAND
 		{
 			get { return _Modify_BUSINESS_BRAND; }
@@ -1371,7 +1371,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 经营业态
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_BUSINESS_TRADE
 		{
 			get { return _Modify_BUSINESS_TRADE; }
@@ -1398,7 +1398,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 统计归口(收归口、进销存归口、走动式管理（用于权限控制))
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_STATISTICS_TYPE
 		{
 			get { return _Modify_STATISTICS_TYPE; }
@@ -1425,7 +1425,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 操作员内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_ID
 		{
 			get { return _Modify_STAFF_ID; }
@@ -1452,7 +1452,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 操作人员
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_NAME
 		{
 			get { return _Modify_STAFF_NAME; }
@@ -1479,7 +1479,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 操作时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_DATE
 		{
 			get { return _Modify_OPERATE_DATE; }
@@ -1506,7 +1506,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 备注说明
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPARTSHOP_DESC
 		{
 			get { return _Modify_SERVERPARTSHOP_DESC; }
@@ -1533,7 +1533,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商户名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SELLER_NAME
 		{
 			get { return _Modify_SELLER_NAME; }
@@ -1560,7 +1560,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 合同名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_REGISTERCOMPACT_NAME
 		{
 			get { return _Modify_REGISTERCOMPACT_NAME; }
@@ -1587,7 +1587,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 经营业态名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_BUSINESS_TRADENAME
 		{
 			get { return _Modify_BUSINESS_TRADENAME; }
@@ -1614,7 +1614,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 经营品牌名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_BRAND_NAME
 		{
 			get { return _Modify_BRAND_NAME; }

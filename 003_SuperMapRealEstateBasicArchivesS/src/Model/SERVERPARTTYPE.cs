@@ -107,7 +107,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPARTTYPE_ID
 		{
 			get { return _Modify_SERVERPARTTYPE_ID; }
@@ -134,7 +134,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 内码2
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPARTSTATICTYPE_ID
 		{
 			get { return _Modify_SERVERPARTSTATICTYPE_ID; }
@@ -161,7 +161,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 类别名称
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_TYPE_NAME
 		{
 			get { return _Modify_TYPE_NAME; }
@@ -188,7 +188,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 类别有效状态
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_TYPE_STATE
 		{
 			get { return _Modify_TYPE_STATE; }
@@ -216,7 +216,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 类别说明
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_TYPE_DESC
 		{
 			get { return _Modify_TYPE_DESC; }
@@ -244,7 +244,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 类别添加时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_ADDTIME
 		{
 			get { return _Modify_ADDTIME; }
@@ -271,7 +271,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 上级类别
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_TYPE_PID
 		{
 			get { return _Modify_TYPE_PID; }
@@ -299,7 +299,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 类别顺序
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_TYPE_INDEX
 		{
 			get { return _Modify_TYPE_INDEX; }
@@ -327,7 +327,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 商户内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_PASSPORT_ID
 		{
 			get { return _Modify_PASSPORT_ID; }
@@ -354,7 +354,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 类别类型
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_STATIC_TYPE
 		{
 			get { return _Modify_STATIC_TYPE; }
@@ -381,7 +381,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 可否自定义
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_CANSELF
 		{
 			get { return _Modify_CANSELF; }
@@ -408,7 +408,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 是否地图上显示
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_ISMAP
 		{
 			get { return _Modify_ISMAP; }
@@ -435,7 +435,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 图标
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_MAP_ICON
 		{
 			get { return _Modify_MAP_ICON; }
@@ -462,7 +462,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 是否显示服务区
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SHOWSERVERPART
 		{
 			get { return _Modify_SHOWSERVERPART; }
@@ -489,7 +489,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 设置点信息
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SETUPPOINT
 		{
 			get { return _Modify_SETUPPOINT; }
@@ -516,7 +516,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 省份编码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_PROVINCE_CODE
 		{
 			get { return _Modify_PROVINCE_CODE; }
@@ -544,7 +544,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 操作人内码
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_ID
 		{
 			get { return _Modify_STAFF_ID; }
@@ -572,7 +572,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 操作人员
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_NAME
 		{
 			get { return _Modify_STAFF_NAME; }
@@ -600,7 +600,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// <summary>
 		/// 是否修改了 操作时间
 		/// </summary>
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_DATE
 		{
 			get { return _Modify_OPERATE_DATE; }

@@ -109,7 +109,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// Writable so callers can reset flags after saving or force a field into an update; the
 		/// property setters only ever set flags to true.
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STOCKLOG_ID
 		{ 
 		    get { return _Modify_STOCKLOG_ID; }
@@ -133,7 +133,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_BUSINESS_ID
 		{ 
 		    get { return _Modify_BUSINESS_ID; }
@@ -155,7 +155,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPARTSHOP_ID
 		{ 
 		    get { return _Modify_SERVERPARTSHOP_ID; }
@@ -177,7 +177,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_ID
 		{ 
 		    get { return _Modify_COMMODITY_ID; }
@@ -201,7 +201,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_NAME
 		{ 
 		    get { return _Modify_COMMODITY_NAME; }
@@ -223,7 +223,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_BARCODE
 		{ 
 		    get { return _Modify_COMMODITY_BARCODE; }
@@ -245,7 +245,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_TYPE
 		{ 
 		    get { return _Modify_OPERATE_TYPE; }
@@ -269,7 +269,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_COUNT
 		{ 
 		    get { return _Modify_OPERATE_COUNT; }
@@ -291,7 +291,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_ORIGIN_STOCK
 		{ 
 		    get { return _Modify_ORIGIN_STOCK; }
@@ -313,7 +313,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_CURRENT_STOCK
 		{ 
 		    get { return _Modify_CURRENT_STOCK; }
@@ -335,7 +335,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_TAXAMOUNT
 		{ 
 		    get { return _Modify_OPERATE_TAXAMOUNT; }
@@ -357,7 +357,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_AMOUNT
 		{ 
 		    get { return _Modify_OPERATE_AMOUNT; }
@@ -381,7 +381,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_DATE
 		{ 
 		    get { return _Modify_OPERATE_DATE; }
@@ -403,7 +403,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_RECORD_DATE
 		{ 
 		    get { return _Modify_RECORD_DATE; }
@@ -425,7 +425,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_PURCHASE_TAXPRICE
 		{ 
 		    get { return _Modify_PURCHASE_TAXPRICE; }
@@ -447,7 +447,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_PURCHASE_PRICE
 		{ 
 		    get { return _Modify_PURCHASE_PRICE; }
@@ -469,7 +469,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SALE_TAXPRICE
 		{ 
 		    get { return _Modify_SALE_TAXPRICE; }
@@ -491,7 +491,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SALE_PRICE
 		{ 
 		    get { return _Modify_SALE_PRICE; }

@@ -65,7 +65,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_ID
 		{ 
 		    get { return _Modify_SERVERPART_ID; }
@@ -87,7 +87,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_ID
 		{ 
 		    get { return _Modify_STAFF_ID; }
@@ -111,7 +111,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_NAME
 		{ 
 		    get { return _Modify_STAFF_NAME; }
@@ -134,7 +134,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_DATE
 		{ 
 		    get { return _Modify_OPERATE_DATE; }
@@ -156,7 +156,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SUPPLIER_DESC
 		{ 
 		    get { return _Modify_SUPPLIER_DESC; }
@@ -216,7 +216,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 		/// Only ever set to true by the SUPPLIER_ID setter; callers must reset it themselves after
 		/// an update is written.
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SUPPLIER_ID
 		{ 
 		    get { return _Modify_SUPPLIER_ID; }
@@ -238,7 +238,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SUPPLIER_NAME
 		{ 
 		    get { return _Modify_SUPPLIER_NAME; }
@@ -260,7 +260,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SUPPLIER_EN
 		{ 
 		    get { return _Modify_SUPPLIER_EN; }
@@ -282,7 +282,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SUPPLIER_TEL
 		{ 
 		    get { return _Modify_SUPPLIER_TEL; }
@@ -304,7 +304,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SUPPLIER_MOBILE
 		{ 
 		    get { return _Modify_SUPPLIER_MOBILE; }
@@ -326,7 +326,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SUPPLIER_PERSON
 		{ 
 		    get { return _Modify_SUPPLIER_PERSON; }
@@ -348,7 +348,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SUPPLIER_MAIL
 		{ 
 		    get { return _Modify_SUPPLIER_MAIL; }
@@ -370,7 +370,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SUPPLIER_TOPPERSON
 		{ 
 		    get { return _Modify_SUPPLIER_TOPPERSON; }
@@ -392,7 +392,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SUPPLIER_TOPMOBILE
 		{ 
 		    get { return _Modify_SUPPLIER_TOPMOBILE; }
@@ -414,7 +414,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
 			}
 		}
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SUPPLIER_ADDRESS
 		{ 
 		    get { return _Modify_SUPPLIER_ADDRESS; }
