@@ -120,7 +120,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
                 // ToDecryptInt32.
                 if (!string.IsNullOrEmpty(value))
                 {
-                    this._RECEIVECOMMODITY_ID = new int?(value.ToDecryptInt32());
+                    this._RECEIVECOMMODITY_ID = value.ToDecryptInt32();
                 }
                 else
                 {
@@ -144,12 +144,10 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
             set
             {
-                int? nullable = this._RECEIVECOMMODITY_ID;
-                int? nullable2 = value;
                 // Equal only when both have a value and the values match, or both are null. Null
                 // against 0 counts as a change, because HasValue differs, and raises the flag.
                 // Writing the same value again leaves the flag as it was.
-                if (!(((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) && true))
+                if (this._RECEIVECOMMODITY_ID != value)
                 {
                     this._RECEIVECOMMODITY_ID = value;
                     this._Modify_RECEIVECOMMODITY_ID = true;
@@ -190,11 +188,9 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
             set
             {
-                int? nullable = this._SERVERPARTSTOCK_ID;
-                int? nullable2 = value;
                 // Same nullable test as the record id: both null means unchanged, and null against
                 // 0 means changed.
-                if (!(((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) && true))
+                if (this._SERVERPARTSTOCK_ID != value)
                 {
                     this._SERVERPARTSTOCK_ID = value;
                     this._Modify_SERVERPARTSTOCK_ID = true;
@@ -224,9 +220,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
             set
             {
-                int? nullable = this._SALESTOREPROINST_ID;
-                int? nullable2 = value;
-                if (!(((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) && true))
+                if (this._SALESTOREPROINST_ID != value)
                 {
                     this._SALESTOREPROINST_ID = value;
                     this._Modify_SALESTOREPROINST_ID = true;
@@ -356,12 +350,10 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
             set
             {
-                double? nullable = this._RECEIVE_COUNT;
-                double? nullable2 = value;
                 // Double values compare with ==. 0.1 + 0.2 differs from 0.3 in the last bit, so it
                 // counts as a change. NaN never equals itself, so every assignment of NaN raises
                 // the flag. Null against 0.0 is a change because HasValue differs.
-                if (!(((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) && true))
+                if (this._RECEIVE_COUNT != value)
                 {
                     this._RECEIVE_COUNT = value;
                     this._Modify_RECEIVE_COUNT = true;
@@ -391,9 +383,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
             set
             {
-                int? nullable = this._COMMODITY_ID;
-                int? nullable2 = value;
-                if (!(((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) && true))
+                if (this._COMMODITY_ID != value)
                 {
                     this._COMMODITY_ID = value;
                     this._Modify_COMMODITY_ID = true;
@@ -427,12 +417,10 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
             set
             {
-                DateTime? nullable = this._RECEIVE_DATE;
-                DateTime? nullable2 = value;
                 // A change when exactly one side is null, or both have values that differ.
                 // DateTime equality compares ticks only, so a value differing only in Kind, such
                 // as Local against Utc with the same ticks, does not raise the flag.
-                if ((nullable.HasValue != nullable2.HasValue) || (nullable.HasValue && (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault())))
+                if (this._RECEIVE_DATE != value)
                 {
                     this._RECEIVE_DATE = value;
                     this._Modify_RECEIVE_DATE = true;
@@ -462,9 +450,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
             set
             {
-                int? nullable = this._SUPPLIER_ID;
-                int? nullable2 = value;
-                if (!(((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) && true))
+                if (this._SUPPLIER_ID != value)
                 {
                     this._SUPPLIER_ID = value;
                     this._Modify_SUPPLIER_ID = true;
@@ -498,11 +484,9 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
             set
             {
-                double? nullable = this._PURCHASE_TAXPRICE;
-                double? nullable2 = value;
                 // Setting the taxed price never touches PURCHASE_PRICE or its flag. Keeping the
                 // pair consistent is up to the caller.
-                if (!(((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) && true))
+                if (this._PURCHASE_TAXPRICE != value)
                 {
                     this._PURCHASE_TAXPRICE = value;
                     this._Modify_PURCHASE_TAXPRICE = true;
@@ -532,9 +516,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
             set
             {
-                double? nullable = this._PURCHASE_PRICE;
-                double? nullable2 = value;
-                if (!(((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) && true))
+                if (this._PURCHASE_PRICE != value)
                 {
                     this._PURCHASE_PRICE = value;
                     this._Modify_PURCHASE_PRICE = true;
@@ -567,9 +549,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
             set
             {
-                double? nullable = this._RECEIVETAXPRICE;
-                double? nullable2 = value;
-                if (!(((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) && true))
+                if (this._RECEIVETAXPRICE != value)
                 {
                     this._RECEIVETAXPRICE = value;
                     this._Modify_RECEIVETAXPRICE = true;
@@ -599,9 +579,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
             set
             {
-                double? nullable = this._RECEIVEPRICE;
-                double? nullable2 = value;
-                if (!(((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) && true))
+                if (this._RECEIVEPRICE != value)
                 {
                     this._RECEIVEPRICE = value;
                     this._Modify_RECEIVEPRICE = true;
@@ -665,9 +643,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
             set
             {
-                double? nullable = this._RECEIVE_SELLPRICE;
-                double? nullable2 = value;
-                if (!(((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) && true))
+                if (this._RECEIVE_SELLPRICE != value)
                 {
                     this._RECEIVE_SELLPRICE = value;
                     this._Modify_RECEIVE_SELLPRICE = true;
@@ -697,9 +673,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
             set
             {
-                double? nullable = this._RECEIVE_SELLTAXPRICE;
-                double? nullable2 = value;
-                if (!(((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) && true))
+                if (this._RECEIVE_SELLTAXPRICE != value)
                 {
                     this._RECEIVE_SELLTAXPRICE = value;
                     this._Modify_RECEIVE_SELLTAXPRICE = true;
@@ -733,9 +707,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
             set
             {
-                double? nullable = this._SELLPRICE;
-                double? nullable2 = value;
-                if (!(((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) && true))
+                if (this._SELLPRICE != value)
                 {
                     this._SELLPRICE = value;
                     this._Modify_SELLPRICE = true;
@@ -765,9 +737,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
             set
             {
-                double? nullable = this._SELLTAXPRICE;
-                double? nullable2 = value;
-                if (!(((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) && true))
+                if (this._SELLTAXPRICE != value)
                 {
                     this._SELLTAXPRICE = value;
                     this._Modify_SELLTAXPRICE = true;
@@ -801,9 +771,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
             set
             {
-                int? nullable = this._SERVERPART_ID;
-                int? nullable2 = value;
-                if (!(((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) && true))
+                if (this._SERVERPART_ID != value)
                 {
                     this._SERVERPART_ID = value;
                     this._Modify_SERVERPART_ID = true;
@@ -866,9 +834,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
             set
             {
-                int? nullable = this._SERVERPARTSHOP_ID;
-                int? nullable2 = value;
-                if (!(((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) && true))
+                if (this._SERVERPARTSHOP_ID != value)
                 {
                     this._SERVERPARTSHOP_ID = value;
                     this._Modify_SERVERPARTSHOP_ID = true;
@@ -966,11 +932,9 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
             set
             {
-                double? nullable = this._DUTY_PARAGRAPH;
-                double? nullable2 = value;
                 // Same double rule as the other prices. Setting 0.13 twice leaves the flag as the
                 // first assignment left it.
-                if (!(((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) && true))
+                if (this._DUTY_PARAGRAPH != value)
                 {
                     this._DUTY_PARAGRAPH = value;
                     this._Modify_DUTY_PARAGRAPH = true;
@@ -1004,9 +968,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
             set
             {
-                int? nullable = this._RTCOMMODITY_ID;
-                int? nullable2 = value;
-                if (!(((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) && true))
+                if (this._RTCOMMODITY_ID != value)
                 {
                     this._RTCOMMODITY_ID = value;
                     this._Modify_RTCOMMODITY_ID = true;
@@ -1130,11 +1092,9 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
             set
             {
-                double? nullable = this._RTRECEIVE_COUNT;
-                double? nullable2 = value;
                 // Same nullable double test: null against 0.0 raises the flag, and NaN raises it
                 // on every assignment.
-                if (!(((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) && true))
+                if (this._RTRECEIVE_COUNT != value)
                 {
                     this._RTRECEIVE_COUNT = value;
                     this._Modify_RTRECEIVE_COUNT = true;
@@ -1168,9 +1128,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
             set
             {
-                double? nullable = this._RTPURCHASE_TAXPRICE;
-                double? nullable2 = value;
-                if (!(((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) && true))
+                if (this._RTPURCHASE_TAXPRICE != value)
                 {
                     this._RTPURCHASE_TAXPRICE = value;
                     this._Modify_RTPURCHASE_TAXPRICE = true;
@@ -1200,9 +1158,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Model
             }
             set
             {
-                double? nullable = this._RTPURCHASE_PRICE;
-                double? nullable2 = value;
-                if (!(((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) && true))
+                if (this._RTPURCHASE_PRICE != value)
                 {
                     this._RTPURCHASE_PRICE = value;
                     this._Modify_RTPURCHASE_PRICE = true;
