@@ -142,7 +142,7 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Business
             // Only an 8-digit code gets the "2600" prefix and a check digit. Any other length is
             // returned with "0" appended.
             string CurCommodityCode = _COMMODITY_CODE;
-            int PretenArray = 0;
+            int CheckDigit = 0;
             if (CurCommodityCode.Length == 8)
             {
                 CurCommodityCode = "2600" + CurCommodityCode;
@@ -151,24 +151,24 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Business
                 // 7, barcode "2600000000017".
                 for (int i = 1; i <= 12; i++)
                 {
-                    int pivotInt = Int32.Parse(CurCommodityCode.Substring(i - 1, 1));
+                    int digit = Int32.Parse(CurCommodityCode.Substring(i - 1, 1));
                     //偶数位上的数字乘3后相加求和
                     if (i % 2 == 0)
                     {
-                        PretenArray += (pivotInt * 3);
+                        CheckDigit += (digit * 3);
                         continue;
                     }
-                    PretenArray += pivotInt;
+                    CheckDigit += digit;
                 }
-                PretenArray = 10 - PretenArray % 10;
+                CheckDigit = 10 - CheckDigit % 10;
 
                 // A sum already divisible by 10 gives 10 here, which becomes the single digit 0.
-                if (PretenArray == 10)
+                if (CheckDigit == 10)
                 {
-                    PretenArray = 0;
+                    CheckDigit = 0;
                 }
             }
-            return CurCommodityCode + PretenArray.ToString();
+            return CurCommodityCode + CheckDigit.ToString();
         }
 
         public override void Insert()
