@@ -98,19 +98,19 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Business
         public void SynchroData(CASHWORKER CurObject)
         {
             // 往中间表存一份数据
-            HighWay.Storage.Business.CASHWORKER TempCURGOA = new HighWay.Storage.Business.CASHWORKER(CurObject);
+            HighWay.Storage.Business.CASHWORKER HighWayCopy = new HighWay.Storage.Business.CASHWORKER(CurObject);
             //判断下本地有没有数据，有的话执行更新，没有执行新增
-            if (TempCURGOA.GetCount("WHERE CASHWORKER_ID = " + CurObject.CASHWORKER_ID) > 0)
+            if (HighWayCopy.GetCount("WHERE CASHWORKER_ID = " + CurObject.CASHWORKER_ID) > 0)
             {
                 // Upsert keyed on CASHWORKER_ID: update when the operating side already has the
                 // id, insert otherwise. Both branches copy all fields first.
-                TempCURGOA.CopyFrom(CurObject, true);
-                TempCURGOA.Update();
+                HighWayCopy.CopyFrom(CurObject, true);
+                HighWayCopy.Update();
             }
             else 
             {
-                TempCURGOA.CopyFrom(CurObject, true);
-                TempCURGOA.Insert();                
+                HighWayCopy.CopyFrom(CurObject, true);
+                HighWayCopy.Insert();                
             }
 
             //更新该记录,createdate

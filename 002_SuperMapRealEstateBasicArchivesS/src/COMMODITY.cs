@@ -242,17 +242,17 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Business
         {
             // Upsert keyed on COMMODITY_ID: update when the operating side already has the id,
             // insert otherwise. Both branches copy all fields first.
-            HighWay.Storage.Business.COMMODITY TempCURGOA = new HighWay.Storage.Business.COMMODITY(CurObject);
+            HighWay.Storage.Business.COMMODITY HighWayCopy = new HighWay.Storage.Business.COMMODITY(CurObject);
             //判断下本地有没有数据，有的话执行更新，没有执行新增
-            if (TempCURGOA.GetCount("WHERE COMMODITY_ID = " + CurObject.COMMODITY_ID) > 0)
+            if (HighWayCopy.GetCount("WHERE COMMODITY_ID = " + CurObject.COMMODITY_ID) > 0)
             {
-                TempCURGOA.CopyFrom(CurObject, true);
-                TempCURGOA.Update();
+                HighWayCopy.CopyFrom(CurObject, true);
+                HighWayCopy.Update();
             }
             else
             {
-                TempCURGOA.CopyFrom(CurObject, true);
-                TempCURGOA.Insert();
+                HighWayCopy.CopyFrom(CurObject, true);
+                HighWayCopy.Insert();
             }
             // The download data version is stamped only for goods with a server code, since that
             // code selects the version record.

@@ -99,19 +99,19 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Business
         {
             // Upsert keyed on COMMODITYTYPE_ID: update when the operating side already has the id,
             // insert otherwise. No download data version is stamped for categories.
-            HighWay.Storage.Business.COMMODITYTYPE TempCURGOA = new HighWay.Storage.Business.COMMODITYTYPE(CurObject);
+            HighWay.Storage.Business.COMMODITYTYPE HighWayCopy = new HighWay.Storage.Business.COMMODITYTYPE(CurObject);
             //判断下本地有没有数据，有的话执行更新，没有执行新增
-            if (TempCURGOA.GetCount("WHERE COMMODITYTYPE_ID = " + CurObject.COMMODITYTYPE_ID) > 0)
+            if (HighWayCopy.GetCount("WHERE COMMODITYTYPE_ID = " + CurObject.COMMODITYTYPE_ID) > 0)
             {
                 // Both branches copy every field first, so the row written is the same whichever
                 // branch runs.
-                TempCURGOA.CopyFrom(CurObject, true);
-                TempCURGOA.Update();
+                HighWayCopy.CopyFrom(CurObject, true);
+                HighWayCopy.Update();
             }
             else
             {
-                TempCURGOA.CopyFrom(CurObject, true);
-                TempCURGOA.Insert();
+                HighWayCopy.CopyFrom(CurObject, true);
+                HighWayCopy.Insert();
             }           
         }
 	}

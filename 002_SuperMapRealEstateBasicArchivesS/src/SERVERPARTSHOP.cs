@@ -59,16 +59,16 @@ namespace SuperMap.RealEstate.BasicArchives.Storage.Business
         /// </summary>
         public void SynchroData(SERVERPARTSHOP CurObject)
         {
-            HighWay.Storage.Business.SERVERPARTSHOP _curPart = new HighWay.Storage.Business.SERVERPARTSHOP(CurObject);
-            if (_curPart.GetCount("WHERE SERVERPARTSHOP_ID = " + CurObject.SERVERPARTSHOP_ID.ToString()) > 0)
+            HighWay.Storage.Business.SERVERPARTSHOP _curShop = new HighWay.Storage.Business.SERVERPARTSHOP(CurObject);
+            if (_curShop.GetCount("WHERE SERVERPARTSHOP_ID = " + CurObject.SERVERPARTSHOP_ID.ToString()) > 0)
             {
-                _curPart.CopyFrom(CurObject, true);
-                _curPart.Update();
+                _curShop.CopyFrom(CurObject, true);
+                _curShop.Update();
             }
             else
             {
-                _curPart.CopyFrom(CurObject, true);
-                _curPart.Insert();
+                _curShop.CopyFrom(CurObject, true);
+                _curShop.Insert();
             }
             // The version is keyed by the parent SERVERPART_CODE, not by the shop, so every shop
             // change flags the whole area's T_SHOPMESSAGE_EX data. It uses CurObject's
